@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ClassLibrary;
+using MySqlConnector;
+
+namespace Dómabækur_II.Tests
+{
+    /// <summary>
+    /// Grunnur prófanna: hvert próf fær nýja prófgrunna (nöfnin í App.config prófanna), hlaðna
+    /// úr db/*.sql, og tóman notanda, eins og forritið við ræsingu.
+    /// </summary>
+    public abstract class Próf : IDisposable
+    {
+        protected Próf()
+        {
+            foreach (ConnectionStringSettings tengistrengur in ConfigurationManager.ConnectionStrings)
+            {
+                if (tengistrengur.Name == cGagnagrunnur.DOMABAEKUR || tengistrengur.Name == cGagnagrunnur.VEFUR || tengistrengur.Name.StartsWith("Geymir"))
+                    búaTilGrunn(tengistrengur.ConnectionString, tengistrengur.Name.StartsWith("Geymir") ? "geymir.sql" : tengistrengur.Name.ToLower() + ".sql");
+            }
+            Program.Notandi = new cNotendur();
+        }
+
+        private static void búaTilGrunn(string strTengistrengur, string strSkrá)
+        {
+            MySqlConnectionStringBuilder smiður = new MySqlConnectionStringBuilder(strTengistrengur);
+            string strGrunnur = smiður.Database;
+            smiður.Database = "";
+            string strMappa = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(strMappa, "db", strSkrá)))
+                strMappa = Path.GetDirectoryName(strMappa);
+            using (MySqlConnection tenging = new MySqlConnection(smiður.ConnectionString))
+            {
+                tenging.Open();
+                new MySqlCommand("DROP DATABASE IF EXISTS `" + strGrunnur + "`; CREATE DATABASE `" + strGrunnur + "` CHARACTER SET utf8mb4 COLLATE utf8mb4_icelandic_ci; USE `" +
+                    strGrunnur + "`; " + File.ReadAllText(Path.Combine(strMappa, "db", strSkrá)), tenging).ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// Skráir notanda með réttindin í skrána og gerir hann að notanda forritsins.
+        /// </summary>
+        protected static cNotendur skráInn(int iRéttindi = 1, string strDomSatt = "dom", string strKennitala = "1505503109")
+        {
+            cNotendur notandi = new cNotendur { ID = strKennitala, Kennitala = strKennitala, FulltNafn = "Jón Prófari", NotendaNafn = "jon" + strKennitala,
+                LykilOrd = "lykill", Rettindi = iRéttindi, domSatt = strDomSatt };
+            new cDocNotandi().buaTilNotanda(notandi);
+            Program.Notandi = new cNotendur(strKennitala);
+            return Program.Notandi;
+        }
+
+        public void Dispose()
+        {
+            foreach (Form gluggi in Application.OpenForms.Cast<Form>().ToArray())
+                gluggi.Dispose();
+        }
+    }
+
+    public static class Hjálp
+    {
+        private const BindingFlags ALLT = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        public static T svið<T>(this object hlutur, string strNafn)
+        {
+            return (T)hlutur.GetType().GetField(strNafn, ALLT).GetValue(hlutur);
+        }
+
+        public static object kalla(this object hlutur, string strNafn, params object[] færibreytur)
+        {
+            MethodInfo aðferð = hlutur.GetType().GetMethods(ALLT).First(m => m.Name == strNafn && m.GetParameters().Length == færibreytur.Length);
+            try
+            {
+                return aðferð.Invoke(hlutur, færibreytur);
+            }
+            catch (TargetInvocationException villa)
+            {
+                throw villa.InnerException;
+            }
+        }
+
+        /// <summary>
+        /// Kallar handfang atburðar (t.d. m_btnVista_Click) eins og notandinn hafi smellt.
+        /// </summary>
+        public static void smella(this object hlutur, string strHandfang)
+        {
+            hlutur.kalla(strHandfang, null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Keyrir aðgerðina og svarar hverjum skilaboðaglugga sem hún opnar með svarinu; aðrir
+        /// gluggar sem opnast á meðan fara til meðhöndlunarinnar. Skilar texta skilaboðanna.
+        /// </summary>
+        public static List<string> svara(DialogResult svar, Action aðgerð, Action<Form> annað = null)
+        {
+            List<string> skilaboð = new List<string>();
+            HashSet<Form> séð = new HashSet<Form>();
+            Timer klukka = new Timer { Interval = 50 };
+            klukka.Tick += (sender, e) =>
+            {
+                foreach (Form gluggi in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (!gluggi.Visible || !séð.Add(gluggi))
+                        continue;
+                    if (gluggi.GetType().Name == "MessageBoxForm")
+                    {
+                        skilaboð.Add(gluggi.svið<string>("msgbox_text"));
+                        gluggi.DialogResult = svar;
+                    }
+                    else if (annað != null && gluggi.Modal)
+                    {
+                        annað(gluggi);
+                    }
+                }
+            };
+            klukka.Start();
+            try
+            {
+                aðgerð();
+            }
+            finally
+            {
+                klukka.Dispose();
+            }
+            return skilaboð;
+        }
+    }
+}
