@@ -178,7 +178,7 @@ namespace Dómabækur_II
                 m_iFærslulistaBendill = (m_dtbFærslulisti.Rows.Count - 1);
 
             int bendill = 0;
-            if (m_iFærslulistaBendill > 0)
+            if (m_iFærslulistaBendill >= 0)
             {
                 if (m_iFærslulistaBendill > (m_dtbFærslulisti.Rows.Count - 1))
                 {
@@ -1683,7 +1683,8 @@ namespace Dómabækur_II
                     ((DataTable)m_cboDomsMal.DataSource).Rows.InsertAt(((DataTable)m_cboDomsMal.DataSource).NewRow(), 0);
                     ((DataTable)m_cboDomsMal.DataSource).Rows[0]["id"] = 0;
                     ((DataTable)m_cboDomsMal.DataSource).Rows[0]["heiti"] = "(Veldu Dómsmál)";
-                    m_cboTegundDómaFærslu.SelectedIndex = 0;
+                    if (m_cboTegundDómaFærslu.DataSource != null)
+                        m_cboTegundDómaFærslu.SelectedIndex = 0;
                     m_cboDomsMal.Text = m_tboNyttDomsMal.Text;
                     m_tboNyttDomsMal.Visible = false;
                     m_tboNyttDomsMal.Text = string.Empty;

@@ -256,7 +256,7 @@ namespace Dómabækur_II
             // Array[1].Remove(0, 1) drops only one of the two spaces, so the label shows the name
             // with one leading space.
             m_lblFjoldi.Text = string.Format("{0} færslur með þinghaldstað sem {1}", m_dgvFaerslur.Rows.Count, Array[1].Remove(0, 1));
-            m_dgvFaerslur.Columns["column1"].Visible = true;
+            m_dgvFaerslur.Columns["Column1"].Visible = true;
             m_btnSkiptaÚt.Enabled = true;
             m_chbValið.Checked = false;
             m_chbValið.Enabled = true;

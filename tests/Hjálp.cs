@@ -54,6 +54,19 @@ namespace Dómabækur_II.Tests
             return Program.Notandi;
         }
 
+        /// <summary>
+        /// Opnar aðalgluggann og skráir notandann inn um innskráningarreitina.
+        /// </summary>
+        protected static m_frmDómabækur innskrá(string strNafn = "umsjon", string strLykilorð = "umsjon")
+        {
+            m_frmDómabækur frm = new m_frmDómabækur();
+            frm.Show();
+            frm.svið<TextBox>("m_tboNotendaNafn").Text = strNafn;
+            frm.svið<TextBox>("m_tboLykilOrd").Text = strLykilorð;
+            frm.smella("m_btnInnSkra_Click");
+            return frm;
+        }
+
         public void Dispose()
         {
             foreach (Form gluggi in Application.OpenForms.Cast<Form>().ToArray())
@@ -79,7 +92,8 @@ namespace Dómabækur_II.Tests
             }
             catch (TargetInvocationException villa)
             {
-                throw villa.InnerException;
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(villa.InnerException).Throw();
+                throw;
             }
         }
 
@@ -127,6 +141,26 @@ namespace Dómabækur_II.Tests
                 klukka.Dispose();
             }
             return skilaboð;
+        }
+    
+        /// <summary>
+        /// Velur skrána í skráaglugga Mono (skráarheitisreitinn og opna-hnappinn).
+        /// </summary>
+        public static void opnaSkrá(Form gluggi, string strSkrá)
+        {
+            Control[] stýringar = allar(gluggi).ToArray();
+            stýringar.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = strSkrá;
+            stýringar.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+        }
+
+        private static IEnumerable<Control> allar(Control stýring)
+        {
+            foreach (Control barn in stýring.Controls)
+            {
+                yield return barn;
+                foreach (Control barnabarn in allar(barn))
+                    yield return barnabarn;
+            }
         }
     }
 }
