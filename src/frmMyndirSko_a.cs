@@ -280,9 +280,9 @@ namespace Dómabækur_II
 
         private void fyllaMyndir()
         {
-            // Nothing is loaded when the list has 0 or 1 rows. The count is taken from m_dtMyndir,
+            // Nothing is loaded when the list is empty. The count is taken from m_dtMyndir,
             // but the index is applied to m_dtMyndirCurr.
-            if (m_dtMyndir.Rows.Count > 1)
+            if (m_dtMyndir.Rows.Count > 0)
             {
                 // m_iMyndir must be a valid row index in m_dtMyndirCurr. Every caller moves it
                 // within 0..Rows.Count-1 before calling.

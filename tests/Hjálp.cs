@@ -113,6 +113,7 @@ namespace Dómabækur_II.Tests
         {
             List<string> skilaboð = new List<string>();
             HashSet<Form> séð = new HashSet<Form>();
+            Exception villa = null;
             Timer klukka = new Timer { Interval = 50 };
             klukka.Tick += (sender, e) =>
             {
@@ -127,7 +128,15 @@ namespace Dómabækur_II.Tests
                     }
                     else if (annað != null && gluggi.Modal)
                     {
-                        annað(gluggi);
+                        try
+                        {
+                            annað(gluggi);
+                        }
+                        catch (Exception e2)
+                        {
+                            villa = villa ?? e2;
+                            gluggi.Close();
+                        }
                     }
                 }
             };
@@ -140,6 +149,8 @@ namespace Dómabækur_II.Tests
             {
                 klukka.Dispose();
             }
+            if (villa != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(villa).Throw();
             return skilaboð;
         }
     

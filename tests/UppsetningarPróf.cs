@@ -46,6 +46,7 @@ namespace Dómabækur_II.Tests
             gátun.kalla("m_lbxÓgátaðarDómabækur_KeyPress", null, new KeyPressEventArgs((char)13));
             Assert.Equal(1, new cDómabók(gátuð.id).gátun);
             Assert.Empty(ógátaðar.Items);
+            Assert.Equal(2, System.Convert.ToInt32(cGagnagrunnur.sækjaGildi(cGagnagrunnur.VEFUR, "SELECT SUM(gatun) FROM baekur")));
         }
 
         [Fact]
@@ -237,6 +238,7 @@ namespace Dómabækur_II.Tests
             bækur.svið<TextBox>("m_tboLysing").Text = "Ein bók";
             bækur.smella("m_btnVista_Click");
             Assert.Equal("Ein bók", new cDómabók(bók.id).lýsing);
+            Assert.Equal("Ein bók", cGagnagrunnur.sækjaGildi(cGagnagrunnur.VEFUR, "SELECT lysing FROM baekur WHERE id = @id", "@id", bók.id));
 
             listi.SelectedValue = gögn.Bók;
             bækur.smella("m_lbxBaekurListi_Click");
@@ -246,6 +248,7 @@ namespace Dómabækur_II.Tests
             Hjálp.svara(DialogResult.Yes, () => bækur.smella("m_btnEyda_Click"));
             Assert.Equal(0, new cDómabók(bók.id).id);
             Assert.Single(listi.Items);
+            Assert.Null(cGagnagrunnur.sækjaGildi(cGagnagrunnur.VEFUR, "SELECT id FROM baekur WHERE id = @id", "@id", bók.id));
         }
     }
 }

@@ -1,0 +1,94 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using ClassLibrary;
+using ClassLibraryGeymir;
+using Xunit;
+
+namespace Dómabækur_II.Tests
+{
+    public class MyndirPróf : Próf
+    {
+        private static frmMyndirSkoða opnaFærslu(Gögn gögn, string strAuðkenni)
+        {
+            cDómabók bók = new cDómabók(gögn.Bók) { auðkenni = strAuðkenni };
+            bók.Vista("0101302989", "dom");
+            return innskrá().svið<uclFærslur>("uclFærslur").frmMyndirSja;
+        }
+
+        private static string síða(frmMyndirSkoða skoðari)
+        {
+            return skoðari.svið<Label>("m_lblMyndNyskra").Text;
+        }
+
+        private static void haka(frmMyndirSkoða skoðari, string strReitur, bool bHakað)
+        {
+            CheckBox reitur = skoðari.svið<CheckBox>(strReitur);
+            reitur.Focus();
+            reitur.Checked = bHakað;
+        }
+
+        [Fact]
+        public void SíðurÚrSkjalaskráFlettSnúiðOgTengdarFærslu()
+        {
+            using (Myndaþjónn þjónn = new Myndaþjónn("s1.jpg", "s2.jpg", "s3.jpg"))
+            {
+                new cSkráning { Auðkenni = "IS-ÞÍ-A-B-1-2-3-4-5", Heiti = "Dómabók Árnessýslu",
+                    TilvistOgStaðsetningAfrita = string.Join(Environment.NewLine, "Afrit á filmu", þjónn.Slóð + "s1.jpg", þjónn.Slóð + "s2.jpg", þjónn.Slóð + "s3.jpg") }.VistaVefur("0000000000");
+                Gögn gögn = new Gögn(1);
+                frmMyndirSkoða skoðari = opnaFærslu(gögn, "IS-ÞÍ-A-B-1-2-3-4-5");
+                Assert.True(skoðari.Visible);
+                Assert.Equal("Dómabók Árnessýslu Færsla " + gögn.Færslur[0], skoðari.Text);
+                Assert.Equal("1/3", síða(skoðari));
+                skoðari.smella("m_tboNæstaMyndNyskra_Click");
+                skoðari.smella("m_tboNæstaMyndNyskra_Click");
+                Assert.Equal("3/3", síða(skoðari));
+                skoðari.smella("m_btnFyrriMyndNyskra_Click");
+                Assert.Equal("2/3", síða(skoðari));
+                MaskedTextBox númer = skoðari.svið<MaskedTextBox>("m_tboMyndirNySkra");
+                númer.Focus();
+                númer.Text = "1";
+                skoðari.kalla("m_tboMyndirNySkra_KeyUp", null, new KeyEventArgs(Keys.D1));
+                Assert.Equal("1/3", síða(skoðari));
+
+                Queens_ImageControl.ImageControl mynd = skoðari.svið<Queens_ImageControl.ImageControl>("pictureBox");
+                skoðari.smella("m_ttbVinstruSnu_Click");
+                Assert.Equal(new Size(20, 40), mynd.Image.Size);
+                skoðari.smella("m_ttbHægriSnu_Click");
+                Assert.Equal(new Size(40, 20), mynd.Image.Size);
+                Color fyrir = ((Bitmap)mynd.Image).GetPixel(20, 10);
+                skoðari.smella("m_ttbSnuaLitum_Click");
+                Color eftir = ((Bitmap)mynd.Image).GetPixel(20, 10);
+                Assert.Equal(255, fyrir.R + eftir.R);
+                Assert.Equal(255, fyrir.G + eftir.G);
+
+                skoðari.smella("m_tboNæstaMyndNyskra_Click");
+                haka(skoðari, "m_chbValid", true);
+                Assert.Equal(þjónn.Slóð + "s2.jpg", cDómabókafærsla.sækjaMyndir(gögn.Færslur[0]));
+                Assert.Equal("Það eru 1 myndir valdar", skoðari.svið<Label>("m_lblFjoldiValid").Text);
+                haka(skoðari, "m_chbMyndAðeins", true);
+                Assert.Equal("1/1", síða(skoðari));
+                haka(skoðari, "m_chbMyndAðeins", false);
+                Assert.Equal("2/3", síða(skoðari));
+                haka(skoðari, "m_chbValid", false);
+                Assert.Equal("", cDómabókafærsla.sækjaMyndir(gögn.Færslur[0]));
+                Assert.False(skoðari.svið<CheckBox>("m_chbMyndAðeins").Enabled);
+            }
+        }
+
+        [Fact]
+        public void SíðurÚrVefmöppu()
+        {
+            using (Myndaþjónn þjónn = new Myndaþjónn("blad1.JPG"))
+            {
+                Gögn gögn = new Gögn(1);
+                cDómabókafærsla.VistaMyndir(gögn.Færslur[0], þjónn.Slóð + "blad1.JPG");
+                frmMyndirSkoða skoðari = opnaFærslu(gögn, þjónn.Slóð);
+                Assert.Equal("1/1", síða(skoðari));
+                Assert.True(skoðari.svið<CheckBox>("m_chbValid").Checked);
+                Assert.NotNull(skoðari.svið<Queens_ImageControl.ImageControl>("pictureBox").Image);
+                Assert.Equal("Dómabók dom 1850-1860 Færsla " + gögn.Færslur[0], skoðari.Text);
+            }
+        }
+    }
+}
