@@ -81,7 +81,7 @@ namespace Dómabækur_II.Tests
         [Fact]
         public void GamlarFærslurSettarÁVefMeðListumOgSlóð()
         {
-            skráÖrk(cGagnagrunnur.GEYMIR_VEFUR, "http://safn.example/ork.jpg");
+            skráÖrk(cGagnagrunnur.GEYMIR_VEFUR, "Frumrit í skjalasafni");
             Gögn gögn = bókMeðFærslum("1850", (DateTime.Today.Year - 10).ToString(), "1852");
             uclVefur vefur = opna();
             setjaÁVef(vefur, gögn.Bók, out var skilaboð);
@@ -93,7 +93,7 @@ namespace Dómabækur_II.Tests
             Assert.Equal(2, vefFjöldi("SELECT COUNT(*) FROM faersla_atridisord"));
             Assert.Equal(Gögn.ÁRNESSÝSLA, vefFjöldi("SELECT sysla_id FROM baekur WHERE id = @bok", "@bok", gögn.Bók));
             Assert.Equal(1, new cDómabók(gögn.Bók).vefur);
-            Assert.Equal("http://domabaekur.example/Fletta/" + Gögn.ÁRNESSÝSLA + "/" + gögn.Bók + "/" + gögn.Færslur[0] + Environment.NewLine + "http://safn.example/ork.jpg",
+            Assert.Equal("http://domabaekur.example/Fletta/" + Gögn.ÁRNESSÝSLA + "/" + gögn.Bók + "/" + gögn.Færslur[0] + Environment.NewLine + "Frumrit í skjalasafni",
                 cVefur.sækjaAfrit(ÖRK));
             Assert.Empty(vefur.svið<ListBox>("m_lbxEkkiVefur").Items);
         }
