@@ -30,6 +30,13 @@ namespace ClassLibrary
         private const string DOMSMAL = "SELECT m.heiti, IFNULL(t.heiti, '') AS heiti1, l.faersla_id AS id FROM domsmal_faerslur l " +
             "JOIN domsmal m ON m.id = l.mal_id LEFT JOIN tegundir_domsfaerslna t ON t.id = l.tegund_id ";
 
+        private const string ATRIÐISORÐ = "IFNULL((SELECT GROUP_CONCAT(a.heiti ORDER BY a.heiti SEPARATOR ', ') FROM faersla_atridisord x " +
+            "JOIN atridisord a ON a.id = x.atridisord_id WHERE x.faersla_id = f.id), '') AS atridisord";
+        private const string BÆIR = "IFNULL((SELECT GROUP_CONCAT(b.heiti ORDER BY b.heiti SEPARATOR ', ') FROM faersla_baeir x " +
+            "JOIN baeir b ON b.id = x.baer_id WHERE x.faersla_id = f.id), '') AS baeir";
+        private const string HEITI = "FROM faerslur f JOIN domabaekur d ON d.id = f.domabok_id LEFT JOIN thinghaldsstadir th ON th.id = f.thinghaldsstadur_id " +
+            "LEFT JOIN tegundir_things tt ON tt.id = f.tegund_things_id LEFT JOIN tegundir_mala tm ON tm.id = f.tegund_mals_id ";
+
         public cDómabókafærsla()
         {
         }
@@ -188,12 +195,27 @@ namespace ClassLibrary
                 "f.tegund_mals_id AS tegund_malsID, IFNULL(tm.heiti, '') AS tegund_mals, f.malsadilar, f.heiti_svaedis, f.inntak_mals, f.athugasemdir, f.tengd_gogn, " +
                 "IFNULL((SELECT GROUP_CONCAT(s.heiti ORDER BY s.heiti SEPARATOR ', ') FROM faersla_syslur x JOIN syslur s ON s.id = x.sysla_id WHERE x.faersla_id = f.id), '') AS syslur, " +
                 "IFNULL((SELECT GROUP_CONCAT(h.heiti ORDER BY h.heiti SEPARATOR ', ') FROM faersla_hreppar x JOIN hreppar h ON h.id = x.hreppur_id WHERE x.faersla_id = f.id), '') AS hreppar, " +
-                "IFNULL((SELECT GROUP_CONCAT(a.heiti ORDER BY a.heiti SEPARATOR ', ') FROM faersla_atridisord x JOIN atridisord a ON a.id = x.atridisord_id WHERE x.faersla_id = f.id), '') AS atridisord, " +
-                "IFNULL((SELECT GROUP_CONCAT(b.heiti ORDER BY b.heiti SEPARATOR ', ') FROM faersla_baeir x JOIN baeir b ON b.id = x.baer_id WHERE x.faersla_id = f.id), '') AS baeir, " +
+                ATRIÐISORÐ + ", " + BÆIR + ", " +
                 "IFNULL((SELECT REPLACE(GROUP_CONCAT(m.slod ORDER BY m.id SEPARATOR '\\n'), '\\n', @nl) FROM faersla_myndir m WHERE m.faersla_id = f.id), '') AS myndir, " +
-                "d.audkenni AS `auðkenni` FROM faerslur f JOIN domabaekur d ON d.id = f.domabok_id LEFT JOIN thinghaldsstadir th ON th.id = f.thinghaldsstadur_id " +
-                "LEFT JOIN tegundir_things tt ON tt.id = f.tegund_things_id LEFT JOIN tegundir_mala tm ON tm.id = f.tegund_mals_id " +
-                "WHERE f.domabok_id = @bok ORDER BY f.id", "@bok", iBók, "@nl", Environment.NewLine);
+                "d.audkenni AS `auðkenni` " + HEITI + "WHERE f.domabok_id = @bok ORDER BY f.id", "@bok", iBók, "@nl", Environment.NewLine);
+        }
+
+        /// <summary>
+        /// Færslur skrárinnar sem uppfylla valin skilyrði (tómur texti og 0 þýða hvaða sem er):
+        /// textinn í málsaðilum, inntaki máls, heiti svæðis eða athugasemdum, bókin, sýslan,
+        /// tegund máls og atriðisorðið. Fyrsti dálkur id, síðan dálkar útprentananna.
+        /// </summary>
+        public static DataTable LeitaAdFærslum(string strTexti, int iDómabók, int iSýsla, int iTegundMáls, int iAtriðisorð, string strDomSatt)
+        {
+            return cGagnagrunnur.sækjaTöflu(cGagnagrunnur.DOMABAEKUR,
+                "SELECT f.id, d.heiti AS domabok, f.dagsetning, f.bladsidutal, f.malsadilar, IFNULL(th.heiti, '') AS thinghaldsstadur, " +
+                "IFNULL(tt.heiti, '') AS tegund_things, IFNULL(tm.heiti, '') AS tegund_mals, f.heiti_svaedis, " + BÆIR + ", " + ATRIÐISORÐ + ", " +
+                "f.inntak_mals, f.athugasemdir, IFNULL(n.nafn, f.skrad_af) AS skrad_af " + HEITI + "LEFT JOIN notendur n ON n.kennitala = f.skrad_af " +
+                "WHERE d.domsatt = @domsatt AND (@texti = '' OR f.malsadilar LIKE @likt OR f.inntak_mals LIKE @likt OR f.heiti_svaedis LIKE @likt OR f.athugasemdir LIKE @likt) " +
+                "AND (@bok = 0 OR f.domabok_id = @bok) AND (@tegund = 0 OR f.tegund_mals_id = @tegund) " +
+                "AND (@sysla = 0 OR EXISTS (SELECT 1 FROM faersla_syslur x WHERE x.faersla_id = f.id AND x.sysla_id = @sysla)) " +
+                "AND (@ord = 0 OR EXISTS (SELECT 1 FROM faersla_atridisord x WHERE x.faersla_id = f.id AND x.atridisord_id = @ord)) ORDER BY f.id",
+                "@domsatt", strDomSatt, "@texti", strTexti, "@likt", "%" + strTexti + "%", "@bok", iDómabók, "@tegund", iTegundMáls, "@sysla", iSýsla, "@ord", iAtriðisorð);
         }
 
         /// <summary>
