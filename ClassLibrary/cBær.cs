@@ -29,6 +29,36 @@ namespace ClassLibrary
                 (strHreppar == "NULL" ? "" : " AND b.hreppur_id IN (" + strHreppar + ")") + " ORDER BY b.heiti", færibreytur.ToArray());
         }
 
+        public static DataTable sækjaBæjiHeimildar(int iHeimild)
+        {
+            return cGagnagrunnur.sækjaTöflu(cGagnagrunnur.DOMABAEKUR,
+                "SELECT b.id, b.heiti, " + VALTEXTI + " AS valtexti FROM baeir b LEFT JOIN hreppar h ON h.id = b.hreppur_id " +
+                "WHERE b.heimild_id = @heimild ORDER BY b.heiti", "@heimild", iHeimild);
+        }
+
+        /// <summary>
+        /// Nýr bær í sýslunni og hreppnum (0 ef enginn) undir heimildinni Viðbótarlisti.
+        /// </summary>
+        public static void vistaViðbótarBæ(string strHeiti, int iSýsla, int iHreppur)
+        {
+            cGagnagrunnur.keyra(cGagnagrunnur.DOMABAEKUR,
+                "INSERT INTO baeir (heiti, sysla_id, hreppur_id, heimild_id) SELECT @heiti, @sysla, @hreppur, id FROM heimildir WHERE heiti = 'Viðbótarlisti'",
+                "@heiti", strHeiti, "@sysla", iSýsla, "@hreppur", iHreppur);
+        }
+
+        /// <summary>
+        /// Færslurnar sem nefna bæinn; tóm tafla þýðir að honum má eyða.
+        /// </summary>
+        public static DataTable sækjaBæHvortErNotaður(int iBær)
+        {
+            return cGagnagrunnur.sækjaTöflu(cGagnagrunnur.DOMABAEKUR, "SELECT faersla_id FROM faersla_baeir WHERE baer_id = @baer", "@baer", iBær);
+        }
+
+        public static void eyðaBæ(int iBær)
+        {
+            cGagnagrunnur.keyra(cGagnagrunnur.DOMABAEKUR, "DELETE FROM baeir WHERE id = @id", "@id", iBær);
+        }
+
         public static DataTable sækjaAllaViðbótarBæji()
         {
             return cGagnagrunnur.sækjaTöflu(cGagnagrunnur.DOMABAEKUR,

@@ -1063,9 +1063,9 @@ namespace Dómabækur_II
             {
                 m_cboBæjaval_Heimildir.Text = "Viðbótarlisti";
                 m_cboBæjaval.DataSource = ClassLibrary.cBær.sækjaAllaViðbótarBæji();
-                ((DataTable)m_cboÞinghaldsstaðarval.DataSource).Rows.InsertAt(((DataTable)m_cboÞinghaldsstaðarval.DataSource).NewRow(), 0);
-                ((DataTable)m_cboÞinghaldsstaðarval.DataSource).Rows[0]["id"] = 0;
-                ((DataTable)m_cboÞinghaldsstaðarval.DataSource).Rows[0]["heiti"] = "(Veldu Bæ)";
+                ((DataTable)m_cboBæjaval.DataSource).Rows.InsertAt(((DataTable)m_cboBæjaval.DataSource).NewRow(), 0);
+                ((DataTable)m_cboBæjaval.DataSource).Rows[0]["id"] = 0;
+                ((DataTable)m_cboBæjaval.DataSource).Rows[0]["valtexti"] = "(Veldu Bæ)";
                 m_cboBæjaval.Text = "(Veldu Bæ)";
             }
             if (m_lboBæir.Items.Count == 0)
