@@ -25,7 +25,14 @@ namespace ClassLibrary
         public int skráningarstaða = 1;
         public string skráðAf = "";
         public DateTime dagsSkráningar = DateTime.MinValue;
-        public int myndir = 0;
+
+        /// <summary>
+        /// Hve margar myndir færslan hefur núna.
+        /// </summary>
+        public int myndir
+        {
+            get { return Convert.ToInt32(cGagnagrunnur.sækjaGildi(cGagnagrunnur.DOMABAEKUR, "SELECT COUNT(*) FROM faersla_myndir WHERE faersla_id = @id", "@id", id)); }
+        }
 
         private const string DOMSMAL = "SELECT m.heiti, IFNULL(t.heiti, '') AS heiti1, l.faersla_id AS id FROM domsmal_faerslur l " +
             "JOIN domsmal m ON m.id = l.mal_id LEFT JOIN tegundir_domsfaerslna t ON t.id = l.tegund_id ";
@@ -63,14 +70,13 @@ namespace ClassLibrary
             skráningarstaða = 1;
             skráðAf = "";
             dagsSkráningar = DateTime.MinValue;
-            myndir = 0;
         }
 
         public void sækjaDómabókafærslu(int iFærsla)
         {
             hreinsaHlut();
             DataTable tafla = cGagnagrunnur.sækjaTöflu(cGagnagrunnur.DOMABAEKUR,
-                "SELECT f.*, (SELECT COUNT(*) FROM faersla_myndir m WHERE m.faersla_id = f.id) AS myndir FROM faerslur f WHERE f.id = @id", "@id", iFærsla);
+                "SELECT * FROM faerslur WHERE id = @id", "@id", iFærsla);
             if (tafla.Rows.Count == 0)
                 return;
             DataRow röð = tafla.Rows[0];
@@ -90,7 +96,6 @@ namespace ClassLibrary
             skráðAf = röð["skrad_af"].ToString();
             if (röð["dags_skraningar"] != DBNull.Value)
                 dagsSkráningar = Convert.ToDateTime(röð["dags_skraningar"]);
-            myndir = Convert.ToInt32(röð["myndir"]);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using ClassLibrary;
 using ClassLibraryGeymir;
@@ -88,6 +89,50 @@ namespace Dómabækur_II.Tests
                 Assert.True(skoðari.svið<CheckBox>("m_chbValid").Checked);
                 Assert.NotNull(skoðari.svið<Queens_ImageControl.ImageControl>("pictureBox").Image);
                 Assert.Equal("Dómabók dom 1850-1860 Færsla " + gögn.Færslur[0], skoðari.Text);
+            }
+        }
+    
+        private static void bætaVið(Form gluggi, string strSlóð)
+        {
+            gluggi.svið<TextBox>("m_tboSlóð").Text = strSlóð;
+            gluggi.smella("m_btnBætaVið_Click");
+        }
+
+        [Fact]
+        public void MyndirSkráðarÍGluggaFærslunnar()
+        {
+            using (Myndaþjónn þjónn = new Myndaþjónn("s1.jpg", "s2.jpg", "s3.jpg"))
+            {
+                new cSkráning { Auðkenni = "IS-ÞÍ-A-B-1-2-3-4-5", Heiti = "Dómabók Árnessýslu",
+                    TilvistOgStaðsetningAfrita = string.Join(Environment.NewLine, þjónn.Slóð + "s1.jpg", þjónn.Slóð + "s2.jpg", þjónn.Slóð + "s3.jpg") }.VistaVefur("0000000000");
+                Gögn gögn = new Gögn(1);
+                frmMyndirSkoða skoðari = opnaFærslu(gögn, "IS-ÞÍ-A-B-1-2-3-4-5");
+                uclFærslur færslur = Application.OpenForms.OfType<m_frmDómabækur>().Single().svið<uclFærslur>("uclFærslur");
+                ListBox listi = null;
+                Hjálp.svara(DialogResult.OK, () => færslur.smella("m_btnMyndir_Click"), gluggi =>
+                {
+                    listi = gluggi.svið<ListBox>("m_lbxMyndir");
+                    bætaVið(gluggi, þjónn.Slóð + "s2.jpg");
+                    bætaVið(gluggi, "  ");
+                    bætaVið(gluggi, þjónn.Slóð + "s3.jpg");
+                    Assert.Equal(2, listi.Items.Count);
+                    listi.SelectedIndex = 1;
+                    gluggi.smella("m_btnFjarlægja_Click");
+                    Assert.Equal(new[] { þjónn.Slóð + "s2.jpg" }, listi.Items.Cast<string>());
+                    gluggi.Close();
+                });
+                Assert.Equal("Skrá myndir (1)", færslur.svið<Button>("m_btnMyndir").Text);
+                Assert.Equal("2/3", síða(skoðari));
+                Assert.True(skoðari.svið<CheckBox>("m_chbValid").Checked);
+
+                Hjálp.svara(DialogResult.OK, () => færslur.smella("m_btnNýFærsla_Vista_Click"));
+                Hjálp.svara(DialogResult.OK, () => færslur.smella("m_btnMyndir_Click"), gluggi =>
+                {
+                    bætaVið(gluggi, þjónn.Slóð + "s1.jpg");
+                    Assert.Empty(gluggi.svið<ListBox>("m_lbxMyndir").Items);
+                    gluggi.Close();
+                });
+                Assert.Equal("", cDómabókafærsla.sækjaMyndir(0));
             }
         }
     }
