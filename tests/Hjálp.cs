@@ -67,6 +67,22 @@ namespace Dómabækur_II.Tests
             return frm;
         }
 
+        /// <summary>
+        /// Skráir umsjónarmanninn inn, opnar Uppsetningar og smellir á hnapp spjaldsins.
+        /// </summary>
+        protected static T spjald<T>(string strHnappur, string strSpjald)
+        {
+            uclUppsetningar ucl = innskrá().svið<uclUppsetningar>("uclUppsetningar");
+            ucl.smella(strHnappur + "_Click");
+            return ucl.svið<T>(strSpjald);
+        }
+
+        protected static void veljaÍLista(ListBox listi, string strByrjun)
+        {
+            listi.ClearSelected();
+            listi.SetSelected(Enumerable.Range(0, listi.Items.Count).First(i => listi.GetItemText(listi.Items[i]).StartsWith(strByrjun)), true);
+        }
+
         public void Dispose()
         {
             foreach (Form gluggi in Application.OpenForms.Cast<Form>().ToArray())

@@ -8,18 +8,6 @@ namespace Dómabækur_II.Tests
 {
     public class TegundirÞingaOgBæirPróf : Próf
     {
-        private static T spjald<T>(string strHnappur, string strSpjald)
-        {
-            uclUppsetningar ucl = innskrá().svið<uclUppsetningar>("uclUppsetningar");
-            ucl.smella(strHnappur + "_Click");
-            return ucl.svið<T>(strSpjald);
-        }
-
-        private static void velja(ListBox listi, string strTexti)
-        {
-            listi.SelectedIndex = Enumerable.Range(0, listi.Items.Count).First(i => listi.GetItemText(listi.Items[i]) == strTexti);
-        }
-
         /// <summary>
         /// Fyllir gluggann fyrir nýjan bæ: fyrst án heitis (hafnað), síðan með heiti, sýslu og hreppi.
         /// </summary>
@@ -49,16 +37,16 @@ namespace Dómabækur_II.Tests
             Assert.Equal("Þessi tegund þings er til fyrir", tegundir.svið<ErrorProvider>("m_erpTegundÞings").GetError(heiti));
             Assert.Equal(2, cTegundÞings.sækjaAllarTegundirÞinga().Rows.Count);
 
-            velja(listi, "Aukaréttur");
+            veljaÍLista(listi, "Aukaréttur");
             tegundir.smella("m_lbxTegundirÞinga_Click");
             Assert.Equal("Breyta", tegundir.svið<Button>("m_btnVistaTegundÞings").Text);
             heiti.Text = "Aukaþing";
             tegundir.smella("m_btnVistaTegundÞings_Click");
             Assert.Equal(new[] { "Aukaþing", "Manntalsþing" }, cTegundÞings.sækjaAllarTegundirÞinga().Rows.Cast<DataRow>().Select(r => r["heiti"]));
 
-            velja(listi, "Manntalsþing");
+            veljaÍLista(listi, "Manntalsþing");
             Assert.Empty(Hjálp.svara(DialogResult.Yes, () => tegundir.smella("m_btnEyðaTegundÞings_Click")));
-            velja(listi, "Aukaþing");
+            veljaÍLista(listi, "Aukaþing");
             Hjálp.svara(DialogResult.Yes, () => tegundir.smella("m_btnEyðaTegundÞings_Click"));
             Assert.Equal(new[] { "Manntalsþing" }, listi.Items.Cast<object>().Select(listi.GetItemText));
 
@@ -82,9 +70,9 @@ namespace Dómabækur_II.Tests
             Hjálp.svara(DialogResult.OK, () => bæjalisti.smella("m_btnNýrBær_Click"), nýrBær);
             Assert.Equal(new[] { "Hruni (Hrunamannahreppur)", "Tungufell (Hrunamannahreppur)" }, bæir.Items.Cast<object>().Select(bæir.GetItemText));
 
-            velja(bæir, "Hruni (Hrunamannahreppur)");
+            veljaÍLista(bæir, "Hruni (Hrunamannahreppur)");
             Assert.Empty(Hjálp.svara(DialogResult.Yes, () => bæjalisti.smella("m_btnEyða_Click")));
-            velja(bæir, "Tungufell (Hrunamannahreppur)");
+            veljaÍLista(bæir, "Tungufell (Hrunamannahreppur)");
             Hjálp.svara(DialogResult.Yes, () => bæjalisti.smella("m_btnEyða_Click"));
             Assert.Equal(new[] { "Hruni" }, cBær.sækjaAllaViðbótarBæji().Rows.Cast<DataRow>().Select(r => r["heiti"]));
         }

@@ -8,22 +8,6 @@ namespace Dómabækur_II.Tests
 {
     public class UppsetningarPróf : Próf
     {
-        /// <summary>
-        /// Skráir umsjónarmanninn inn, opnar Uppsetningar og smellir á hnapp spjaldsins.
-        /// </summary>
-        private static T spjald<T>(string strHnappur, string strSpjald)
-        {
-            uclUppsetningar ucl = innskrá().svið<uclUppsetningar>("uclUppsetningar");
-            ucl.smella(strHnappur + "_Click");
-            return ucl.svið<T>(strSpjald);
-        }
-
-        private static void veljaÍLista(ListBox listi, string strByrjun)
-        {
-            listi.ClearSelected();
-            listi.SetSelected(Enumerable.Range(0, listi.Items.Count).First(i => listi.GetItemText(listi.Items[i]).StartsWith(strByrjun)), true);
-        }
-
         [Fact]
         public void GátunBókaFærirMilliLista()
         {
