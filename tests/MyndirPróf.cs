@@ -89,6 +89,15 @@ namespace Dómabækur_II.Tests
                 Assert.True(skoðari.svið<CheckBox>("m_chbValid").Checked);
                 Assert.NotNull(skoðari.svið<Queens_ImageControl.ImageControl>("pictureBox").Image);
                 Assert.Equal("Dómabók dom 1850-1860 Færsla " + gögn.Færslur[0], skoðari.Text);
+
+                uclFærslur færslur = Application.OpenForms.OfType<m_frmDómabækur>().Single().svið<uclFærslur>("uclFærslur");
+                CheckBox sjáMyndir = færslur.svið<CheckBox>("m_chbSjaMyndir");
+                sjáMyndir.Checked = false;
+                Assert.False(skoðari.Visible);
+                sjáMyndir.Checked = true;
+                Assert.NotSame(skoðari, færslur.frmMyndirSja);
+                Assert.True(færslur.frmMyndirSja.Visible);
+                Assert.Equal("1/1", síða(færslur.frmMyndirSja));
             }
         }
     
