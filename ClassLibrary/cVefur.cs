@@ -133,8 +133,17 @@ namespace ClassLibrary
             cGagnagrunnur.keyra(cGagnagrunnur.VEFUR, "DELETE FROM faerslur WHERE domabok_id = @bok; DELETE FROM baekur WHERE id = @bok", "@bok", iBók);
         }
 
+        /// <summary>
+        /// Setur sýslu vefbókarinnar; vanti bókina á vefinn (hún var tekin af honum) er hún fyrst
+        /// skrifuð úr skránni.
+        /// </summary>
         public static void skraSysluDomabok(int iBók, int iSýsla)
         {
+            if (cGagnagrunnur.sækjaGildi(cGagnagrunnur.VEFUR, "SELECT id FROM baekur WHERE id = @bok", "@bok", iBók) == null)
+            {
+                cDómabók bok = new cDómabók(iBók);
+                new cVefur().VistaBok(bok.hverSkráði, bok);
+            }
             cGagnagrunnur.keyra(cGagnagrunnur.VEFUR, "UPDATE baekur SET sysla_id = @sysla WHERE id = @bok", "@sysla", iSýsla, "@bok", iBók);
         }
 

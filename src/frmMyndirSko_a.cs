@@ -150,6 +150,7 @@ namespace Dómabækur_II
         {
             erOpinn = true;
             m_iFærsla = iFærsla;
+            m_iMyndir = 0;
             cSkráning skráningInfo = new cSkráning();
 
             m_strMyndir = cDómabókafærsla.sækjaMyndir(iFærsla);

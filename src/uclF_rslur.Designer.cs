@@ -178,12 +178,12 @@ namespace Dómabækur_II
                 m_iFærslulistaBendill = (m_dtbFærslulisti.Rows.Count - 1);
 
             int bendill = 0;
+            if (m_iFærslulistaBendill > (m_dtbFærslulisti.Rows.Count - 1))
+            {
+                m_iFærslulistaBendill = (m_dtbFærslulisti.Rows.Count - 1);
+            }
             if (m_iFærslulistaBendill >= 0)
             {
-                if (m_iFærslulistaBendill > (m_dtbFærslulisti.Rows.Count - 1))
-                {
-                    m_iFærslulistaBendill = (m_dtbFærslulisti.Rows.Count - 1);
-                }
                 bendill = Convert.ToInt32(m_dtbFærslulisti.Rows[m_iFærslulistaBendill]["id"]);
             }
             skoðaForm(bendill);
@@ -340,7 +340,7 @@ namespace Dómabækur_II
                 m_cboSýslaÞinghalds.SelectedValue = m_oÞinghaldsstaður.sýslaID;
             }
             m_cboÞinghaldsstaðarval.SelectedValue = m_oÞinghaldsstaður.id;
-            if (m_cboÞinghaldsstaðarval.SelectedValue == null)
+            if (m_cboÞinghaldsstaðarval.SelectedValue == null || Convert.ToInt32(m_cboÞinghaldsstaðarval.SelectedValue) != m_oÞinghaldsstaður.id)
             {
                 m_cboÞinghaldsstaðarval.DataSource = ClassLibrary.cÞinghaldsstaður.sækjaAllaÞinghaldStaði();
                 ((DataTable)m_cboÞinghaldsstaðarval.DataSource).Rows.InsertAt(((DataTable)m_cboÞinghaldsstaðarval.DataSource).NewRow(), 0);
@@ -1972,9 +1972,9 @@ namespace Dómabækur_II
             // 
             this.m_gbxInntakMáls.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.m_gbxInntakMáls.Controls.Add(this.m_tboInntakMáls);
-            this.m_gbxInntakMáls.Location = new System.Drawing.Point(457, 320);
+            this.m_gbxInntakMáls.Location = new System.Drawing.Point(457, 422);
             this.m_gbxInntakMáls.Name = "m_gbxInntakMáls";
-            this.m_gbxInntakMáls.Size = new System.Drawing.Size(726, 286);
+            this.m_gbxInntakMáls.Size = new System.Drawing.Size(726, 184);
             this.m_gbxInntakMáls.TabIndex = 5;
             this.m_gbxInntakMáls.TabStop = false;
             this.m_gbxInntakMáls.Text = "Inntak máls";
@@ -2880,7 +2880,7 @@ namespace Dómabækur_II
             this.m_grxDomsmal.Controls.Add(this.m_dgvDomsMal);
             this.m_grxDomsmal.Location = new System.Drawing.Point(457, 320);
             this.m_grxDomsmal.Name = "m_grxDomsmal";
-            this.m_grxDomsmal.Size = new System.Drawing.Size(501, 102);
+            this.m_grxDomsmal.Size = new System.Drawing.Size(726, 102);
             this.m_grxDomsmal.TabIndex = 13;
             this.m_grxDomsmal.TabStop = false;
             this.m_grxDomsmal.Text = "Dómsmál";

@@ -92,9 +92,11 @@ namespace Dómabækur_II
         {
             enableForm();
             m_lbxBaekurListi.Enabled = false;
-            // Selecting value 0 moves the selection off any book, and the list is disabled so a
-            // click cannot reload a book over the new one.
+            // Selecting value 0, which no book has, moves the bound list to its first row under
+            // Mono; clearing the index after that leaves no book selected. The list is disabled so
+            // a click cannot reload a book over the new one.
             m_lbxBaekurListi.SelectedValue = 0;
+            m_lbxBaekurListi.SelectedIndex = -1;
             hreinsa();
             m_btnHreinsa.Enabled = true;
             m_btnNySkra.Enabled = false;
@@ -148,8 +150,8 @@ namespace Dómabækur_II
 
         private void m_btnVista_Click(object sender, EventArgs e)
         {
-            // The book is loaded by the selected list value. After "Nýskrá" that value was set to
-            // 0, so saving then goes through cDómabók(0).
+            // The book is loaded by the selected list value. After "Nýskrá" no book is selected,
+            // so saving then goes through cDómabók(0).
             cDómabók bok = new cDómabók(Convert.ToInt32(m_lbxBaekurListi.SelectedValue));
             cVefur v = new cVefur();
 

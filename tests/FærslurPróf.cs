@@ -187,5 +187,45 @@ namespace Dómabækur_II.Tests
             ucl.kalla("m_dgvDomsMal_CellDoubleClick", null, new DataGridViewCellEventArgs(0, iRöð));
             Assert.Equal("Deilt um landamerki 1850", texti(ucl, "m_tboInntakMáls"));
         }
+
+        [Fact]
+        public void AnnarNotandiEftirAftengingu()
+        {
+            Gögn gögn = new Gögn(3);
+            cNotendur tómur = skráInn(3, "dom", "2412703904"), annar = skráInn(3);
+            gögn.færsla("1870", annar.ID);
+            Program.Notandi = new cNotendur();
+            m_frmDómabækur frm = innskrá();
+            uclFærslur ucl = frm.svið<uclFærslur>("uclFærslur");
+            ucl.smella("m_btnFærslaFyrri_Click");
+            frm.smella("tsbAftengjast_Click");
+            innskrá(annar.NotendaNafn, "lykill", frm);
+            Assert.Equal("Deilt um landamerki 1870", texti(ucl, "m_tboInntakMáls"));
+            frm.smella("tsbAftengjast_Click");
+            innskrá("umsjon", "umsjon", frm);
+            Assert.Equal("Færsla 4 af 4", texti(ucl, "m_lblFærslutal"));
+            frm.smella("tsbAftengjast_Click");
+            innskrá(tómur.NotendaNafn, "lykill", frm);
+            Assert.True(ucl.Visible);
+            Assert.Equal("", texti(ucl, "m_tboInntakMáls"));
+        }
+
+        [Fact]
+        public void ÞinghaldsstaðurFærslunnarSýndurÞóttListinnSéÞrengdur()
+        {
+            uclFærslur ucl = opna(out Gögn gögn, 2);
+            cÞinghaldsstaður staður = new cÞinghaldsstaður { heiti = "Stórólfshvoll", sýslaID = 23 };
+            staður.Vista();
+            cDómabókafærsla færsla = new cDómabókafærsla(gögn.Færslur[1]) { þinghaldsstaður = staður.id };
+            færsla.Vista("0101302989", "dom");
+            ucl.smella("m_btnFærslaFyrsta_Click");
+            ucl.smella("m_btnBreyta_HættaVið_Click");
+            Gögn.velja(ucl, "m_cboSýslaÞinghalds", Gögn.ÁRNESSÝSLA, "m_cboSýslaÞinghalds_DropDownClosed");
+            Hjálp.svara(DialogResult.Yes, () => ucl.smella("m_btnBreyta_HættaVið_Click"));
+            ucl.smella("m_btnFærslaSíðasta_Click");
+            Assert.Equal("Stórólfshvoll", texti(ucl, "m_cboÞinghaldsstaðarval"));
+            ucl.smella("m_btnFærslaFyrsta_Click");
+            Assert.Equal("Kópsvatn", texti(ucl, "m_cboÞinghaldsstaðarval"));
+        }
     }
 }

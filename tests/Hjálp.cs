@@ -55,12 +55,15 @@ namespace Dómabækur_II.Tests
         }
 
         /// <summary>
-        /// Opnar aðalgluggann og skráir notandann inn um innskráningarreitina.
+        /// Opnar aðalgluggann, nema hann sé gefinn, og skráir notandann inn um innskráningarreitina.
         /// </summary>
-        protected static m_frmDómabækur innskrá(string strNafn = "umsjon", string strLykilorð = "umsjon")
+        protected static m_frmDómabækur innskrá(string strNafn = "umsjon", string strLykilorð = "umsjon", m_frmDómabækur frm = null)
         {
-            m_frmDómabækur frm = new m_frmDómabækur();
-            frm.Show();
+            if (frm == null)
+            {
+                frm = new m_frmDómabækur();
+                frm.Show();
+            }
             frm.svið<TextBox>("m_tboNotendaNafn").Text = strNafn;
             frm.svið<TextBox>("m_tboLykilOrd").Text = strLykilorð;
             frm.smella("m_btnInnSkra_Click");

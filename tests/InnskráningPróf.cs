@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -107,6 +108,10 @@ namespace Dómabækur_II.Tests
             string strNý = Path.Combine(Path.GetTempPath(), "ny_mynd.jpg");
             new Bitmap(4, 3).Save(strNý, System.Drawing.Imaging.ImageFormat.Jpeg);
             string strMynd = Path.Combine(Application.StartupPath, "mynd.jpg");
+            // Skráaglugginn byrjar í möppu án mynda: annars smíðar Mono smámyndir í öðrum þræði og
+            // festist ef glugganum er lokað á meðan.
+            string strMappa = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "domabaekur_tom")).FullName;
             try
             {
                 Hjálp.svara(DialogResult.OK, () => m_frm.UploadImage(), gluggi => Hjálp.opnaSkrá(gluggi, strNý));
@@ -115,6 +120,7 @@ namespace Dómabækur_II.Tests
             }
             finally
             {
+                Environment.CurrentDirectory = strMappa;
                 File.Delete(strMynd);
             }
         }

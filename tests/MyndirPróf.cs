@@ -53,8 +53,10 @@ namespace Dómabækur_II.Tests
                 Assert.Equal("1/3", síða(skoðari));
 
                 Queens_ImageControl.ImageControl mynd = skoðari.svið<Queens_ImageControl.ImageControl>("pictureBox");
+                Application.DoEvents();
                 skoðari.smella("m_ttbVinstruSnu_Click");
                 Assert.Equal(new Size(20, 40), mynd.Image.Size);
+                Application.DoEvents();
                 skoðari.smella("m_ttbHægriSnu_Click");
                 Assert.Equal(new Size(40, 20), mynd.Image.Size);
                 Color fyrir = ((Bitmap)mynd.Image).GetPixel(20, 10);
@@ -62,6 +64,9 @@ namespace Dómabækur_II.Tests
                 Color eftir = ((Bitmap)mynd.Image).GetPixel(20, 10);
                 Assert.Equal(255, fyrir.R + eftir.R);
                 Assert.Equal(255, fyrir.G + eftir.G);
+                Application.DoEvents();
+                skoðari.smella("m_ttbVinstruSnu_Click");
+                Assert.Equal(eftir, ((Bitmap)mynd.Image).GetPixel(10, 20));
 
                 skoðari.smella("m_tboNæstaMyndNyskra_Click");
                 haka(skoðari, "m_chbValid", true);
@@ -142,6 +147,32 @@ namespace Dómabækur_II.Tests
                     gluggi.Close();
                 });
                 Assert.Equal("", cDómabókafærsla.sækjaMyndir(0));
+            }
+        }
+
+        [Fact]
+        public void BókMeðFærriSíðumOpnuðÁFyrstuSíðu()
+        {
+            using (Myndaþjónn þjónn = new Myndaþjónn("s1.jpg", "s2.jpg", "s3.jpg"))
+            {
+                new cSkráning { Auðkenni = "IS-ÞÍ-A-B-1-2-3-4-5", Heiti = "Dómabók Árnessýslu",
+                    TilvistOgStaðsetningAfrita = string.Join(Environment.NewLine, þjónn.Slóð + "s1.jpg", þjónn.Slóð + "s2.jpg", þjónn.Slóð + "s3.jpg") }.VistaVefur("0000000000");
+                new cSkráning { Auðkenni = "IS-ÞÍ-A-B-1-2-3-4-6", Heiti = "Sáttabók Árnessýslu", TilvistOgStaðsetningAfrita = þjónn.Slóð + "s1.jpg" }.VistaVefur("0000000000");
+                Gögn gögn = new Gögn();
+                cDómabók stutt = new cDómabók { heiti = "Sáttabók", ártímabil = "1850-1860", auðkenni = "IS-ÞÍ-A-B-1-2-3-4-6" };
+                stutt.Vista("0101302989", "dom");
+                cDómabókafærsla færsla = gögn.færsla("1850");
+                færsla.dómabók = stutt.id;
+                færsla.Vista("0101302989", "dom");
+                gögn.færsla("1851");
+                frmMyndirSkoða skoðari = opnaFærslu(gögn, "IS-ÞÍ-A-B-1-2-3-4-5");
+                skoðari.smella("m_tboNæstaMyndNyskra_Click");
+                skoðari.smella("m_tboNæstaMyndNyskra_Click");
+                Assert.Equal("3/3", síða(skoðari));
+                uclFærslur færslur = Application.OpenForms.OfType<m_frmDómabækur>().Single().svið<uclFærslur>("uclFærslur");
+                færslur.smella("m_btnFærslaFyrri_Click");
+                Assert.Equal("1/1", síða(skoðari));
+                Assert.Equal("Sáttabók Árnessýslu Færsla " + færsla.id, skoðari.Text);
             }
         }
     }

@@ -234,5 +234,25 @@ namespace Dómabækur_II.Tests
             Assert.Single(listi.Items);
             Assert.Null(cGagnagrunnur.sækjaGildi(cGagnagrunnur.VEFUR, "SELECT id FROM baekur WHERE id = @id", "@id", bók.id));
         }
+
+        [Fact]
+        public void NýskráningEftirSkoðaðaBókBreytirHenniEkki()
+        {
+            Gögn gögn = new Gögn();
+            new cVefur().VistaBok("0101302989", new cDómabók(gögn.Bók));
+            cDómabók önnur = new cDómabók { heiti = "Önnur bók", ártímabil = "1870-1880" };
+            önnur.Vista("0101302989", "dom");
+            uclUppsetningarBækur bækur = spjald<uclUppsetningarBækur>("m_tsbSkraningDomaBoka", "m_uclUppsetningarBækur");
+            bækur.svið<ListBox>("m_lbxBaekurListi").SelectedValue = önnur.id;
+            bækur.smella("m_lbxBaekurListi_Click");
+            bækur.smella("m_btnHætta_Click");
+            bækur.smella("m_btnNySkra_Click");
+            bækur.svið<TextBox>("m_tboHeitiBokar").Text = "Sáttabók Kjósar";
+            bækur.smella("m_btnVista_Click");
+            Assert.Equal("Dómabók dom 1850-1860", new cDómabók(gögn.Bók).heiti);
+            Assert.Equal("Dómabók dom 1850-1860", cGagnagrunnur.sækjaGildi(cGagnagrunnur.VEFUR, "SELECT heiti FROM baekur WHERE id = @id", "@id", gögn.Bók));
+            Assert.Equal("Önnur bók", new cDómabók(önnur.id).heiti);
+            Assert.Equal(3, bækur.svið<ListBox>("m_lbxBaekurListi").Items.Count);
+        }
     }
 }

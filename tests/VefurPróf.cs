@@ -178,5 +178,28 @@ namespace Dómabækur_II.Tests
             barnVefur.sækjaSkráninguVefur(strBarn);
             Assert.Equal(0, barnVefur.ID);
         }
+
+        [Fact]
+        public void BókSettAfturÁVefEftirAðHúnVarTekinAf()
+        {
+            skráÖrk(cGagnagrunnur.GEYMIR);
+            skráÖrk(cGagnagrunnur.GEYMIR_VEFUR);
+            Gögn gögn = bókMeðFærslum("1850");
+            uclVefur vefur = opna();
+            setjaÁVef(vefur, gögn.Bók, out _);
+            smellaÁVefbók(vefur, gögn.Bók);
+            Hjálp.svara(DialogResult.OK, () => vefur.smella("m_btnTakaVef_Click"));
+            gögn.Færslur.Add(gögn.færsla("1851").id);
+            setjaÁVef(vefur, gögn.Bók, out _);
+            Assert.Equal(Gögn.ÁRNESSÝSLA, vefFjöldi("SELECT sysla_id FROM baekur WHERE id = @bok", "@bok", gögn.Bók));
+            Assert.Equal(2, vefFjöldi("SELECT COUNT(*) FROM faerslur WHERE domabok_id = @bok", "@bok", gögn.Bók));
+            smellaÁVefbók(vefur, gögn.Bók);
+            Hjálp.svara(DialogResult.OK, () => vefur.smella("m_lbxVefur_DoubleClick"), gluggi =>
+            {
+                gluggi.svið<TextBox>("m_tboAuðkenni").Text = ÖRK;
+                gluggi.smella("m_btnStaðfesta_Click");
+            });
+            Assert.Equal(ÖRK + "-001", cVefur.sækjaTengslBokarViðGeymsluskrá(gögn.Bók));
+        }
     }
 }

@@ -25,9 +25,9 @@ namespace Queens_ImageControl
         {
             if (Image == null)
                 return;
-            Image.RotateFlip(type);
-            picture.Image = Image;
-            picture.Invalidate();
+            Bitmap turned = new Bitmap(Image);
+            turned.RotateFlip(type);
+            Image = turned;
         }
 
         public void InvertColors()
