@@ -150,8 +150,8 @@ namespace Dómabækur_II
 
         private void m_btnVista_Click(object sender, EventArgs e)
         {
-            // The book is loaded by the selected list value. After "Nýskrá" no book is selected,
-            // so saving then goes through cDómabók(0).
+            // The book is loaded by the selected list value. After "Nýskrá" that value was set to
+            // 0, so saving then goes through cDómabók(0).
             cDómabók bok = new cDómabók(Convert.ToInt32(m_lbxBaekurListi.SelectedValue));
             cVefur v = new cVefur();
 
