@@ -281,7 +281,7 @@ namespace Dómabækur_II
 
         private void fyllaMyndir()
         {
-            // Nothing is loaded when the list is empty. The count is taken from m_dtMyndir,
+            // An empty list shows no page. The count is taken from m_dtMyndir,
             // but the index is applied to m_dtMyndirCurr.
             if (m_dtMyndir.Rows.Count > 0)
             {
@@ -311,6 +311,14 @@ namespace Dómabækur_II
                 // Shown as position/total, for example "3/12" for index 2 in a list of 12.
                 m_lblMyndNyskra.Text = String.Format("{1}/{0}", m_dtMyndirCurr.Rows.Count, m_iMyndir + 1);
                 m_tboMyndirNySkra.Text = (m_iMyndir + 1).ToString();
+            }
+            else
+            {
+                pictureBox.Image = null;
+                m_chbValid.Checked = false;
+                splitContainer1.Panel1.BackColor = Control.DefaultBackColor;
+                m_lblMyndNyskra.Text = "0/0";
+                m_tboMyndirNySkra.Text = string.Empty;
             }
         }
 
@@ -423,7 +431,12 @@ namespace Dómabækur_II
             // The Focused test separates a user click from fyllaMyndir setting Checked while it
             // shows a page. Without it, paging through marked pages would save the link again each
             // time, and paging through unmarked ones would delete links.
-            if (m_chbValid.Checked && m_chbValid.Focused)
+            if (m_dtMyndirCurr.Rows.Count == 0)
+            {
+                // A book with no pages has nothing to link.
+                m_chbValid.Checked = false;
+            }
+            else if (m_chbValid.Checked && m_chbValid.Focused)
             {
                 // A record number of 0 means there is no stored record yet, so the mark is kept
                 // only in the in-memory table. vistaMyndir can save it later.

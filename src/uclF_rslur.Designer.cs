@@ -174,7 +174,7 @@ namespace Dómabækur_II
 
         public void skoðaForm()
         {
-            if (m_iFærslulistaBendill == 0)
+            if (m_iFærslulistaBendill <= 0)
                 m_iFærslulistaBendill = (m_dtbFærslulisti.Rows.Count - 1);
 
             int bendill = 0;
@@ -1491,7 +1491,7 @@ namespace Dómabækur_II
                 {
                     m_btnNýFærsla_Vista.Text = "Ný Færsla";
                     m_btnBreyta_HættaVið.Text = "Breyta";
-                    if (m_oDómabókafærsla.id == 0)
+                    if (m_oDómabókafærsla.id == 0 && m_dtbFærslulisti.Rows.Count > 0)
                         m_oDómabókafærsla.sækjaDómabókafærslu(Convert.ToInt32(m_dtbFærslulisti.Rows[m_dtbFærslulisti.Rows.Count - 1]["id"]));
                     skoðaForm(m_oDómabókafærsla.id);
                     stillaNavTakkana();
@@ -2887,6 +2887,7 @@ namespace Dómabækur_II
             // 
             // m_tboNyttDomsMal
             // 
+            this.m_tboNyttDomsMal.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.m_tboNyttDomsMal.BackColor = System.Drawing.Color.White;
             this.m_tboNyttDomsMal.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.m_tboNyttDomsMal.Location = new System.Drawing.Point(431, 19);
@@ -2915,6 +2916,7 @@ namespace Dómabækur_II
             // 
             // m_btnNyttDomsmal
             // 
+            this.m_btnNyttDomsmal.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.m_btnNyttDomsmal.Location = new System.Drawing.Point(628, 19);
             this.m_btnNyttDomsmal.Name = "m_btnNyttDomsmal";
             this.m_btnNyttDomsmal.Size = new System.Drawing.Size(23, 23);

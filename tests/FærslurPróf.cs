@@ -165,8 +165,12 @@ namespace Dómabækur_II.Tests
         public void DómsmálStofnaðOgFærslurÞessOpnaðar()
         {
             uclFærslur ucl = opna(out Gögn gögn, 2);
+            Application.DoEvents();
+            GroupBox dómsmál = ucl.svið<GroupBox>("m_grxDomsmal");
+            Assert.True(dómsmál.ClientRectangle.Contains(ucl.svið<Button>("m_btnNyttDomsmal").Bounds));
             ucl.smella("m_btnNyttDomsmal_Click");
             TextBox nýttMál = ucl.svið<TextBox>("m_tboNyttDomsMal");
+            Assert.True(dómsmál.ClientRectangle.Contains(nýttMál.Bounds));
             nýttMál.Text = "Mál Jóns gegn Páli";
             ucl.kalla("m_tboNyttDomsMal_KeyUp", null, new KeyEventArgs(Keys.Return));
             int iMál = Gögn.fjöldi("SELECT id FROM domsmal WHERE heiti = 'Mál Jóns gegn Páli'");
@@ -208,6 +212,13 @@ namespace Dómabækur_II.Tests
             innskrá(tómur.NotendaNafn, "lykill", frm);
             Assert.True(ucl.Visible);
             Assert.Equal("", texti(ucl, "m_tboInntakMáls"));
+            ucl.smella("m_btnNýFærsla_Vista_Click");
+            Hjálp.svara(DialogResult.Yes, () => ucl.smella("m_btnBreyta_HættaVið_Click"));
+            Assert.Equal("Ný Færsla", texti(ucl, "m_btnNýFærsla_Vista"));
+            Assert.Equal("", texti(ucl, "m_tboInntakMáls"));
+            frm.smella("tsbAftengjast_Click");
+            innskrá(annar.NotendaNafn, "lykill", frm);
+            Assert.Equal("Færsla 1 af 1", texti(ucl, "m_lblFærslutal"));
         }
 
         [Fact]

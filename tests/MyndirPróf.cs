@@ -151,7 +151,7 @@ namespace Dómabækur_II.Tests
         }
 
         [Fact]
-        public void BókMeðFærriSíðumOpnuðÁFyrstuSíðu()
+        public void BókMeðFærriEðaEngumSíðum()
         {
             using (Myndaþjónn þjónn = new Myndaþjónn("s1.jpg", "s2.jpg", "s3.jpg"))
             {
@@ -161,6 +161,11 @@ namespace Dómabækur_II.Tests
                 Gögn gögn = new Gögn();
                 cDómabók stutt = new cDómabók { heiti = "Sáttabók", ártímabil = "1850-1860", auðkenni = "IS-ÞÍ-A-B-1-2-3-4-6" };
                 stutt.Vista("0101302989", "dom");
+                cDómabók tóm = new cDómabók { heiti = "Sáttabók", ártímabil = "1860-1870", auðkenni = "IS-ÞÍ-A-B-1-2-3-4-7" };
+                tóm.Vista("0101302989", "dom");
+                cDómabókafærsla án = gögn.færsla("1849");
+                án.dómabók = tóm.id;
+                án.Vista("0101302989", "dom");
                 cDómabókafærsla færsla = gögn.færsla("1850");
                 færsla.dómabók = stutt.id;
                 færsla.Vista("0101302989", "dom");
@@ -173,6 +178,12 @@ namespace Dómabækur_II.Tests
                 færslur.smella("m_btnFærslaFyrri_Click");
                 Assert.Equal("1/1", síða(skoðari));
                 Assert.Equal("Sáttabók Árnessýslu Færsla " + færsla.id, skoðari.Text);
+                færslur.smella("m_btnFærslaFyrri_Click");
+                Assert.Equal("0/0", síða(skoðari));
+                Assert.Null(skoðari.svið<Queens_ImageControl.ImageControl>("pictureBox").Image);
+                haka(skoðari, "m_chbValid", true);
+                Assert.False(skoðari.svið<CheckBox>("m_chbValid").Checked);
+                Assert.Equal("", cDómabókafærsla.sækjaMyndir(án.id));
             }
         }
     }
