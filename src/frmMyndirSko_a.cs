@@ -409,7 +409,7 @@ namespace Dómabækur_II
                 // The current page's path is read before the table is swapped so the view can stay
                 // on the same image. If that path is not in the full list, the view falls back to
                 // the first page.
-                string curr = m_dtMyndirCurr.Rows[m_iMyndir]["slod"].ToString();
+                string curr = m_dtMyndirCurr.Rows.Count > 0 ? m_dtMyndirCurr.Rows[m_iMyndir]["slod"].ToString() : string.Empty;
                 m_dtMyndirCurr = m_dtMyndir;
                 m_iMyndir = 0;
                 int i = 0;

@@ -1425,9 +1425,11 @@ namespace Dómabækur_II
                 {
                     frmMyndirSja.SkiptaUmBok(m_oDómabók.heiti, m_oDómabók.auðkenni, 0);
                 }
-                else
+                else if (!string.IsNullOrEmpty(m_oDómabók.auðkenni) && m_chbSjaMyndir.Checked)
                 {
                     frmMyndirSja = new frmMyndirSkoða(m_oDómabók.heiti, m_oDómabók.auðkenni, 0);
+                    frmMyndirSja.Show();
+                    frmMyndirSja.FormClosed += new FormClosedEventHandler(FrmMyndir_FormClosed);
                 }
                 tæmaNavTakkana();
             }
@@ -2874,8 +2876,8 @@ namespace Dómabækur_II
             // 
             this.m_grxDomsmal.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.m_grxDomsmal.Controls.Add(this.m_tboNyttDomsMal);
-            this.m_grxDomsmal.Controls.Add(this.m_cboTegundDómaFærslu);
             this.m_grxDomsmal.Controls.Add(this.m_btnNyttDomsmal);
+            this.m_grxDomsmal.Controls.Add(this.m_cboTegundDómaFærslu);
             this.m_grxDomsmal.Controls.Add(this.m_cboDomsMal);
             this.m_grxDomsmal.Controls.Add(this.m_dgvDomsMal);
             this.m_grxDomsmal.Location = new System.Drawing.Point(457, 320);

@@ -1,6 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using ClassLibrary;
+using ClassLibraryGeymir;
 using Xunit;
 
 namespace Dómabækur_II.Tests
@@ -44,38 +45,51 @@ namespace Dómabækur_II.Tests
         [Fact]
         public void NýFærslaMeðListumVistuð()
         {
-            uclFærslur ucl = opna(out Gögn gögn, 1);
-            ucl.smella("m_btnNýFærsla_Vista_Click");
-            Assert.Equal("Vista", texti(ucl, "m_btnNýFærsla_Vista"));
-            Gögn.velja(ucl, "m_cboDómabókaval", gögn.Bók, "m_cboDómabókaval_DropDownClosed");
-            ucl.svið<TextBox>("m_tboDagsetningMáls").Text = "3. júní 1860";
-            ucl.smella("m_tboDagsetningMáls_Leave");
-            Gögn.velja(ucl, "m_cboÞinghaldsstaðarval", gögn.Staður, "m_cboÞinghaldsstaðarval_DropDownClosed");
-            Gögn.velja(ucl, "m_cboTegundÞingaval", gögn.TegundÞings, "m_cboTegundÞingaval_DropDownClosed");
-            Gögn.velja(ucl, "m_cboSýsluval", Gögn.ÁRNESSÝSLA, "m_cboSýsluval_DropDownClosed");
-            Gögn.velja(ucl, "m_cboHreppaval", gögn.Hreppur, "m_cboHreppaval_DropDownClosed");
-            Gögn.velja(ucl, "m_cboBæjaval_Heimildir", 1, "m_cboBæjaval_Heimildir_DropDownClosed");
-            Gögn.velja(ucl, "m_cboBæjaval", gögn.Bær, "m_cboBæjaval_DropDownClosed");
-            Gögn.velja(ucl, "m_cboTegundMálaval", gögn.TegundMáls, "m_cboTegundMálaval_DropDownClosed");
-            Gögn.velja(ucl, "m_cboAtriðisorðaval", gögn.Atriðisorð, "m_cboAtriðisorðaval_DropDownClosed");
-            ucl.svið<TextBox>("m_tboInntakMáls").Text = "Þjófnaður á hesti";
-            ucl.smella("m_tboInntakMáls_Leave");
-            Hjálp.svara(DialogResult.OK, () => ucl.smella("m_btnNýFærsla_Vista_Click"));
+            using (Myndaþjónn þjónn = new Myndaþjónn("s1.jpg"))
+            {
+                new cSkráning { Auðkenni = "IS-ÞÍ-A-B-1-2-3-4-5", Heiti = "Dómabók Árnessýslu", TilvistOgStaðsetningAfrita = þjónn.Slóð + "s1.jpg" }.VistaVefur("0000000000");
+                Gögn gögn = new Gögn(1);
+                new cDómabók(gögn.Bók) { auðkenni = "IS-ÞÍ-A-B-1-2-3-4-5" }.Vista("0101302989", "dom");
+                new cNotendur("0101302989") { SíðastaSkráning = gögn.Færslur[0] }.Vista();
+                uclFærslur ucl = innskrá().svið<uclFærslur>("uclFærslur");
+                ucl.frmMyndirSja.Close();
+                ucl.smella("m_btnNýFærsla_Vista_Click");
+                Assert.Equal("Vista", texti(ucl, "m_btnNýFærsla_Vista"));
+                Assert.True(ucl.frmMyndirSja.Visible);
+                Gögn.velja(ucl, "m_cboDómabókaval", gögn.Bók, "m_cboDómabókaval_DropDownClosed");
+                ucl.svið<TextBox>("m_tboDagsetningMáls").Text = "3. júní 1860";
+                ucl.smella("m_tboDagsetningMáls_Leave");
+                Gögn.velja(ucl, "m_cboÞinghaldsstaðarval", gögn.Staður, "m_cboÞinghaldsstaðarval_DropDownClosed");
+                Gögn.velja(ucl, "m_cboTegundÞingaval", gögn.TegundÞings, "m_cboTegundÞingaval_DropDownClosed");
+                Gögn.velja(ucl, "m_cboSýsluval", Gögn.ÁRNESSÝSLA, "m_cboSýsluval_DropDownClosed");
+                Gögn.velja(ucl, "m_cboHreppaval", gögn.Hreppur, "m_cboHreppaval_DropDownClosed");
+                Gögn.velja(ucl, "m_cboBæjaval_Heimildir", 1, "m_cboBæjaval_Heimildir_DropDownClosed");
+                Gögn.velja(ucl, "m_cboBæjaval", gögn.Bær, "m_cboBæjaval_DropDownClosed");
+                Gögn.velja(ucl, "m_cboTegundMálaval", gögn.TegundMáls, "m_cboTegundMálaval_DropDownClosed");
+                Gögn.velja(ucl, "m_cboAtriðisorðaval", gögn.Atriðisorð, "m_cboAtriðisorðaval_DropDownClosed");
+                ucl.svið<TextBox>("m_tboInntakMáls").Text = "Þjófnaður á hesti";
+                ucl.smella("m_tboInntakMáls_Leave");
+                CheckBox hak = ucl.frmMyndirSja.svið<CheckBox>("m_chbValid");
+                hak.Focus();
+                hak.Checked = true;
+                Assert.Empty(Hjálp.svara(DialogResult.OK, () => ucl.smella("m_btnNýFærsla_Vista_Click")));
 
-            int iNý = Gögn.fjöldi("SELECT MAX(id) FROM faerslur");
-            cDómabókafærsla færsla = new cDómabókafærsla(iNý);
-            Assert.Equal("Þjófnaður á hesti", færsla.inntakMáls);
-            Assert.Equal("3. júní 1860", færsla.dagsetning);
-            Assert.Equal(gögn.Staður, færsla.þinghaldsstaður);
-            Assert.Equal(gögn.TegundMáls, færsla.tegundMáls);
-            Assert.Equal("0101302989", færsla.skráðAf);
-            Assert.Single(cDómabókafærsla.sækjaSýslulista(iNý).Rows);
-            Assert.Single(cDómabókafærsla.sækjaHreppalista(iNý).Rows);
-            Assert.Single(cDómabókafærsla.sækjaBæjalista(iNý).Rows);
-            Assert.Single(cDómabókafærsla.sækjaAtriðisorðalista(iNý).Rows);
-            Assert.Equal("Ný Færsla", texti(ucl, "m_btnNýFærsla_Vista"));
-            Assert.Equal("Færsla 2 af 2", texti(ucl, "m_lblFærslutal"));
-            Assert.Equal(iNý, new cNotendur("0101302989").SíðastaSkráning);
+                int iNý = Gögn.fjöldi("SELECT MAX(id) FROM faerslur");
+                cDómabókafærsla færsla = new cDómabókafærsla(iNý);
+                Assert.Equal("Þjófnaður á hesti", færsla.inntakMáls);
+                Assert.Equal("3. júní 1860", færsla.dagsetning);
+                Assert.Equal(gögn.Staður, færsla.þinghaldsstaður);
+                Assert.Equal(gögn.TegundMáls, færsla.tegundMáls);
+                Assert.Equal("0101302989", færsla.skráðAf);
+                Assert.Single(cDómabókafærsla.sækjaSýslulista(iNý).Rows);
+                Assert.Single(cDómabókafærsla.sækjaHreppalista(iNý).Rows);
+                Assert.Single(cDómabókafærsla.sækjaBæjalista(iNý).Rows);
+                Assert.Single(cDómabókafærsla.sækjaAtriðisorðalista(iNý).Rows);
+                Assert.Equal("Ný Færsla", texti(ucl, "m_btnNýFærsla_Vista"));
+                Assert.Equal("Færsla 2 af 2", texti(ucl, "m_lblFærslutal"));
+                Assert.Equal(iNý, new cNotendur("0101302989").SíðastaSkráning);
+                Assert.Equal(þjónn.Slóð + "s1.jpg", cDómabókafærsla.sækjaMyndir(iNý));
+            }
         }
     
         [Fact]
@@ -165,6 +179,7 @@ namespace Dómabækur_II.Tests
         public void DómsmálStofnaðOgFærslurÞessOpnaðar()
         {
             uclFærslur ucl = opna(out Gögn gögn, 2);
+            ucl.ParentForm.Bounds = Screen.PrimaryScreen.WorkingArea;
             Application.DoEvents();
             GroupBox dómsmál = ucl.svið<GroupBox>("m_grxDomsmal");
             Assert.True(dómsmál.ClientRectangle.Contains(ucl.svið<Button>("m_btnNyttDomsmal").Bounds));
@@ -178,6 +193,9 @@ namespace Dómabækur_II.Tests
 
             int iDómur = Gögn.fjöldi("SELECT id FROM tegundir_domsfaerslna WHERE heiti = 'Dómur'");
             Gögn.velja(ucl, "m_cboDomsMal", iMál, "m_cboDomsMal_SelectedIndexChanged");
+            Button plús = ucl.svið<Button>("m_btnNyttDomsmal");
+            Assert.True(ucl.svið<ComboBox>("m_cboTegundDómaFærslu").Visible);
+            Assert.Same(plús, dómsmál.GetChildAtPoint(new System.Drawing.Point(plús.Left + plús.Width / 2, plús.Top + plús.Height / 2)));
             Gögn.velja(ucl, "m_cboTegundDómaFærslu", iDómur, "m_cboTegundDómaFærslu_SelectedIndexChanged");
             ucl.smella("m_btnFærslaFyrsta_Click");
             Gögn.velja(ucl, "m_cboDomsMal", iMál, "m_cboDomsMal_SelectedIndexChanged");

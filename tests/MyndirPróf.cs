@@ -178,6 +178,8 @@ namespace Dómabækur_II.Tests
                 færslur.smella("m_btnFærslaFyrri_Click");
                 Assert.Equal("1/1", síða(skoðari));
                 Assert.Equal("Sáttabók Árnessýslu Færsla " + færsla.id, skoðari.Text);
+                haka(skoðari, "m_chbValid", true);
+                haka(skoðari, "m_chbMyndAðeins", true);
                 færslur.smella("m_btnFærslaFyrri_Click");
                 Assert.Equal("0/0", síða(skoðari));
                 Assert.Null(skoðari.svið<Queens_ImageControl.ImageControl>("pictureBox").Image);
