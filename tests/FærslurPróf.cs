@@ -69,9 +69,7 @@ namespace Dómabækur_II.Tests
                 Gögn.velja(ucl, "m_cboAtriðisorðaval", gögn.Atriðisorð, "m_cboAtriðisorðaval_DropDownClosed");
                 ucl.svið<TextBox>("m_tboInntakMáls").Text = "Þjófnaður á hesti";
                 ucl.smella("m_tboInntakMáls_Leave");
-                CheckBox hak = ucl.frmMyndirSja.svið<CheckBox>("m_chbValid");
-                hak.Focus();
-                hak.Checked = true;
+                haka(ucl.frmMyndirSja, "m_chbValid", true);
                 Assert.Empty(Hjálp.svara(DialogResult.OK, () => ucl.smella("m_btnNýFærsla_Vista_Click")));
 
                 int iNý = Gögn.fjöldi("SELECT MAX(id) FROM faerslur");

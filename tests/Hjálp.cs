@@ -80,6 +80,16 @@ namespace Dómabækur_II.Tests
             return ucl.svið<T>(strSpjald);
         }
 
+        /// <summary>
+        /// Hakar í reit skoðarans eða tekur hakið af eins og notandinn (reiturinn fær fókus).
+        /// </summary>
+        protected static void haka(frmMyndirSkoða skoðari, string strReitur, bool bHakað)
+        {
+            CheckBox reitur = skoðari.svið<CheckBox>(strReitur);
+            reitur.Focus();
+            reitur.Checked = bHakað;
+        }
+
         protected static void veljaÍLista(ListBox listi, string strByrjun)
         {
             listi.ClearSelected();

@@ -22,13 +22,6 @@ namespace Dómabækur_II.Tests
             return skoðari.svið<Label>("m_lblMyndNyskra").Text;
         }
 
-        private static void haka(frmMyndirSkoða skoðari, string strReitur, bool bHakað)
-        {
-            CheckBox reitur = skoðari.svið<CheckBox>(strReitur);
-            reitur.Focus();
-            reitur.Checked = bHakað;
-        }
-
         [Fact]
         public void SíðurÚrSkjalaskráFlettSnúiðOgTengdarFærslu()
         {
