@@ -50,17 +50,20 @@ namespace ClassLibrary
                 "VALUES (@kennitala, @nafn, @notendanafn, @lykilord, @simi, @netfang, @rettindi, @virkur, @domsatt)", færibreytur(notandi));
         }
 
+        /// <summary>
+        /// Breytir notandanum; tómt lykilorð heldur því sem er geymt.
+        /// </summary>
         public void breytaNotanda(cNotendur notandi)
         {
             cGagnagrunnur.keyra(cGagnagrunnur.DOMABAEKUR,
-                "UPDATE notendur SET nafn = @nafn, notendanafn = @notendanafn, lykilord = @lykilord, simi = @simi, netfang = @netfang, " +
+                "UPDATE notendur SET nafn = @nafn, notendanafn = @notendanafn, lykilord = IF(@lykilord_nytt, @lykilord, lykilord), simi = @simi, netfang = @netfang, " +
                 "rettindi = @rettindi, virkur = @virkur, domsatt = @domsatt WHERE kennitala = @kennitala", færibreytur(notandi));
         }
 
         private static object[] færibreytur(cNotendur notandi)
         {
             return new object[] { "@kennitala", notandi.Kennitala, "@nafn", notandi.FulltNafn, "@notendanafn", notandi.NotendaNafn,
-                "@lykilord", notandi.LykilOrd, "@simi", notandi.Simi, "@netfang", notandi.NetFang, "@rettindi", notandi.Rettindi,
+                "@lykilord", cNotendur.hassa(notandi.LykilOrd), "@lykilord_nytt", notandi.LykilOrd != "", "@simi", notandi.Simi, "@netfang", notandi.NetFang, "@rettindi", notandi.Rettindi,
                 "@virkur", notandi.Virkur, "@domsatt", notandi.domSatt };
         }
     }

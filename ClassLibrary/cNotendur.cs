@@ -1,11 +1,13 @@
 using System;
 using System.Data;
+using System.Security.Cryptography;
 
 namespace ClassLibrary
 {
     /// <summary>
     /// Notandi forritsins. ID og Kennitala eru bæði kennitalan; tómur notandi hefur ID "",
-    /// Rettindi 0 og Virkur true.
+    /// Rettindi 0 og Virkur true. LykilOrd er aðeins nýtt lykilorð til vistunar; geymda hassið
+    /// er aldrei lesið í hlutinn.
     /// </summary>
     public class cNotendur
     {
@@ -52,8 +54,26 @@ namespace ClassLibrary
         /// </summary>
         public void sækjaNotanda(string strNotendaNafn, string strLykilOrd)
         {
-            fylla(cGagnagrunnur.sækjaTöflu(cGagnagrunnur.DOMABAEKUR, SPURNING + "WHERE notendanafn = @notendanafn AND lykilord = @lykilord",
-                "@notendanafn", strNotendaNafn, "@lykilord", strLykilOrd));
+            DataTable tafla = cGagnagrunnur.sækjaTöflu(cGagnagrunnur.DOMABAEKUR, SPURNING + "WHERE notendanafn = @notendanafn", "@notendanafn", strNotendaNafn);
+            foreach (DataRow röð in tafla.Select())
+            {
+                string[] hlutar = röð["lykilord"].ToString().Split(':');
+                if (hlutar.Length != 2 || hassa(strLykilOrd, Convert.FromBase64String(hlutar[0])) != röð["lykilord"].ToString())
+                    tafla.Rows.Remove(röð);
+            }
+            fylla(tafla);
+        }
+
+        /// <summary>
+        /// Lykilorð eru geymd sem "salt:hass" (PBKDF2, base64), aldrei sjálf; nýtt salt er búið
+        /// til þegar ekkert er gefið.
+        /// </summary>
+        public static string hassa(string strLykilOrd, byte[] salt = null)
+        {
+            using (Rfc2898DeriveBytes pbkdf2 = salt == null ? new Rfc2898DeriveBytes(strLykilOrd, 16, 10000) : new Rfc2898DeriveBytes(strLykilOrd, salt, 10000))
+            {
+                return Convert.ToBase64String(pbkdf2.Salt) + ":" + Convert.ToBase64String(pbkdf2.GetBytes(32));
+            }
         }
 
         /// <summary>
@@ -75,7 +95,6 @@ namespace ClassLibrary
             Kennitala = ID;
             FulltNafn = röð["nafn"].ToString();
             NotendaNafn = röð["notendanafn"].ToString();
-            LykilOrd = röð["lykilord"].ToString();
             Simi = röð["simi"].ToString();
             NetFang = röð["netfang"].ToString();
             Rettindi = Convert.ToInt32(röð["rettindi"]);

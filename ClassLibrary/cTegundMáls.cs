@@ -101,9 +101,10 @@ namespace ClassLibrary
                 "SELECT id, heiti FROM atridisord WHERE heiti = @heiti AND tegund_mals_id = @tegund", "@heiti", strHeiti, "@tegund", iTegund);
         }
 
-        public static int sækjaAtriðisorðIDEftirHeiti(string strHeiti)
+        public static int sækjaAtriðisorðIDEftirHeiti(string strHeiti, int iTegund)
         {
-            return Convert.ToInt32(cGagnagrunnur.sækjaGildi(cGagnagrunnur.DOMABAEKUR, "SELECT id FROM atridisord WHERE heiti = @heiti", "@heiti", strHeiti));
+            return Convert.ToInt32(cGagnagrunnur.sækjaGildi(cGagnagrunnur.DOMABAEKUR, "SELECT id FROM atridisord WHERE heiti = @heiti AND tegund_mals_id = @tegund",
+                "@heiti", strHeiti, "@tegund", iTegund));
         }
 
         /// <summary>

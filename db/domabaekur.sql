@@ -5,7 +5,7 @@ CREATE TABLE notendur (
   kennitala CHAR(10) NOT NULL PRIMARY KEY,
   nafn VARCHAR(100) NOT NULL DEFAULT '',
   notendanafn VARCHAR(20) NOT NULL DEFAULT '',
-  lykilord VARCHAR(20) NOT NULL DEFAULT '',
+  lykilord VARCHAR(100) NOT NULL DEFAULT '',
   simi VARCHAR(20) NOT NULL DEFAULT '',
   netfang VARCHAR(100) NOT NULL DEFAULT '',
   rettindi INT NOT NULL DEFAULT 4,
@@ -188,4 +188,4 @@ INSERT INTO tegundir_domsfaerslna (heiti) VALUES
 
 -- Fyrsti notandinn, svo að einhver geti skráð sig inn; breytið nafni hans og lykilorði.
 INSERT INTO notendur (kennitala, nafn, notendanafn, lykilord, rettindi, virkur, domsatt) VALUES
-  ('0101302989', 'Umsjónarmaður', 'umsjon', 'umsjon', 1, 1, 'dom');
+  ('0101302989', 'Umsjónarmaður', 'umsjon', 'LC2n6XI566cii2kyr2cogQ==:CG/sv4/5QjFd2mE72dLiQHH8/y25YNVRdWS3UUeb+Cc=', 1, 1, 'dom');

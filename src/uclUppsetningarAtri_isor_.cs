@@ -81,7 +81,7 @@ namespace Dómabækur_II
 
             if (dtbTegund.Rows.Count == 0)
             {
-                m_erpTegundMáls.Dispose();
+                m_erpTegundMáls.Clear();
                 m_tboTegundMála.BackColor = SystemColors.Window;
             }
         }
@@ -188,7 +188,7 @@ namespace Dómabækur_II
     
             if (dtbAtiriOrd.Rows.Count == 0)
             {
-                m_erpAtriðisorð.Dispose();
+                m_erpAtriðisorð.Clear();
                 m_tboAtriðisOrð.BackColor = SystemColors.Window;
             }
         }
@@ -202,16 +202,16 @@ namespace Dómabækur_II
             int iTegundMalsID = cTegundMáls.sækjaTegundId(m_lbxTegundMála.SelectedItem.ToString());
             DataTable dtbTegundMals = cTegundMáls.sækjaTegundMálaHvortErNotað(iTegundMalsID);
 
-            // This checks the field set by the last list click, not the local id looked up above.
-            // A type is deleted only when no court record entry uses it.
-            if (m_iTegundMalsID != 0 && dtbTegundMals.Rows.Count == 0)
+            // The type highlighted in the list is the one checked and deleted. A type is deleted
+            // only when no court record entry uses it.
+            if (iTegundMalsID != 0 && dtbTegundMals.Rows.Count == 0)
             {
                 DialogResult result1 = MessageBox.Show("Viltu eyða þessari tegund máls?",
                 "Eyða tegund máls",
                 MessageBoxButtons.YesNo);
                 if (result1 == DialogResult.Yes)
                 {
-                    myTegundMáls.id = m_iTegundMalsID;
+                    myTegundMáls.id = iTegundMalsID;
                     myTegundMáls.EyðaTegundMáls();
                     fyllaTegundMála();
                     // After a deletion the keyword list is refilled for id 0, the value this
@@ -245,7 +245,7 @@ namespace Dómabækur_II
                 
                 if (dtbTegundMals.Rows.Count == 0)
                 {
-                    m_erpTegundMáls.Dispose();
+                    m_erpTegundMáls.Clear();
                     m_lbxTegundMála.BackColor = SystemColors.Window;
                 }
             }
@@ -283,8 +283,8 @@ namespace Dómabækur_II
         {
             if (m_lbxAtriðsorð.SelectedItem != null)
             {
-                // The keyword id is looked up by name alone, without the selected type.
-                m_iAtridsOrdID = cTegundMáls.sækjaAtriðisorðIDEftirHeiti(m_lbxAtriðsorð.SelectedItem.ToString());
+                // The keyword id is looked up by name under the selected type.
+                m_iAtridsOrdID = cTegundMáls.sækjaAtriðisorðIDEftirHeiti(m_lbxAtriðsorð.SelectedItem.ToString(), m_iTegundMalsID);
                 m_tboAtriðisOrð.Text = m_lbxAtriðsorð.SelectedItem.ToString();
                 m_btnVistaAtriðisorð.Text = "Breyta";
  
@@ -301,8 +301,8 @@ namespace Dómabækur_II
 
             if (dtbAtriðisOrð.Rows.Count == 0)
             {
-                m_erpAtriðisorð.Dispose();
-                m_lbxTegundMála.BackColor = SystemColors.Window;
+                m_erpAtriðisorð.Clear();
+                m_lbxAtriðsorð.BackColor = SystemColors.Window;
             }
         }
 

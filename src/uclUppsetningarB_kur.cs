@@ -98,6 +98,7 @@ namespace Dómabækur_II
             m_lbxBaekurListi.SelectedValue = 0;
             m_lbxBaekurListi.SelectedIndex = -1;
             hreinsa();
+            m_btnEyda.Enabled = false;
             m_btnHreinsa.Enabled = true;
             m_btnNySkra.Enabled = false;
             m_btnVista.Enabled = true;
@@ -175,6 +176,7 @@ namespace Dómabækur_II
             m_btnNySkra.Enabled = true;
             m_lbxBaekurListi.Enabled = true;
             m_btnVista.Enabled = false;
+            m_btnEyda.Enabled = false;
             m_btnHreinsa.Enabled = false;
             m_btnHætta.Enabled = false;
             // The list is reloaded after saving so a new or renamed book shows, and the form is

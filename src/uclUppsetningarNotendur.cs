@@ -39,8 +39,13 @@ namespace Dómabækur_II
         // Þegar smellt er á breyta notneda í menustrippinu, kallast þetta.
         private void OnBreytaNotandendaMenustripClick(object sender, EventArgs e)
         {
+            if (m_lbxNotendur.SelectedItem == null)
+            {
+                return;
+            }
             string notandiAuðkenni = m_lbxNotendur.SelectedItem.ToString();
-            int lengd = notandiAuðkenni.IndexOf("-") + 2;
+            // Kennitalan stendur aftan við síðasta bandstrikið; nafnið sjálft getur haft bandstrik.
+            int lengd = notandiAuðkenni.LastIndexOf("-") + 2;
             string uppskiptur = notandiAuðkenni.Substring(lengd);
             DataSet dsBreytaNotanda = myDocNotandi.SaekjaNotandiAlltEftirKennitolu(uppskiptur);
             m_tboFulltNotandNafn.Text = dsBreytaNotanda.Tables[0].Rows[0]["nafn"].ToString();
@@ -55,7 +60,10 @@ namespace Dómabækur_II
 
         public void vistaNotanda()
         {
-            if (myVilluPuki.kenniToluTekk(m_tboKennitala.Text))
+            // Villa sem er sýnd við einhvern reit stöðvar vistunina.
+            string[] villur = { m_erpFulltNafn.GetError(m_tboFulltNotandNafn), m_erpNotNafn.GetError(m_tboNotandaNafn), m_erpLykilorð.GetError(m_tboLykilOrd),
+                m_erpKennitala.GetError(m_tboKennitala), m_erpSimi.GetError(m_tboSimi), m_erpNetfang.GetError(m_tboNetfang) };
+            if (myVilluPuki.kenniToluTekk(m_tboKennitala.Text) && villur.All(string.IsNullOrEmpty))
             {
                 myNotandi.ID = m_tboKennitala.Text;
                 myNotandi.Kennitala = m_tboKennitala.Text;
@@ -191,7 +199,7 @@ namespace Dómabækur_II
             }
             string notandiAuðkenni = m_lbxNotendur.SelectedItem.ToString();
  
-            int lengd = notandiAuðkenni.IndexOf("-") + 2;
+            int lengd = notandiAuðkenni.LastIndexOf("-") + 2;
 
             string uppskiptur = notandiAuðkenni.Substring(lengd);
 
@@ -199,7 +207,8 @@ namespace Dómabækur_II
             
             m_tboFulltNotandNafn.Text = dsBreytaNotanda.Tables[0].Rows[0]["nafn"].ToString();
             m_tboNotandaNafn.Text = dsBreytaNotanda.Tables[0].Rows[0]["notendanafn"].ToString();
-            m_tboLykilOrd.Text = dsBreytaNotanda.Tables[0].Rows[0]["lykilord"].ToString();
+            // Lykilorðið er geymt sem hass og er ekki sýnt; tómur reitur heldur því við breytingu.
+            m_tboLykilOrd.Text = "";
             m_tboKennitala.Text = dsBreytaNotanda.Tables[0].Rows[0]["kennitala"].ToString();
             m_tboSimi.Text = dsBreytaNotanda.Tables[0].Rows[0]["simi"].ToString();
             m_tboNetfang.Text = dsBreytaNotanda.Tables[0].Rows[0]["netfang"].ToString();
@@ -301,7 +310,7 @@ namespace Dómabækur_II
             }
             if (m_tboFulltNotandNafn.Text.Length > 2)
             {
-                m_erpFulltNafn.Dispose(); // Gets rid of error provider popup
+                m_erpFulltNafn.Clear(); // Gets rid of error provider popup
                 m_tboFulltNotandNafn.BackColor = SystemColors.Window;
             } 
         }
@@ -315,7 +324,7 @@ namespace Dómabækur_II
             }
             if (m_tboNotandaNafn.Text.Length > 2)
             {
-                m_erpNotNafn.Dispose(); // Gets rid of error provider popup
+                m_erpNotNafn.Clear(); // Gets rid of error provider popup
                 m_tboNotandaNafn.BackColor = SystemColors.Window;
             }
         }
@@ -329,7 +338,7 @@ namespace Dómabækur_II
             }
             if (m_tboLykilOrd.Text.Length > 2)
             {
-                m_erpLykilorð.Dispose(); // Gets rid of error provider popup
+                m_erpLykilorð.Clear(); // Gets rid of error provider popup
                 m_tboLykilOrd.BackColor = SystemColors.Window;
             }
         }
@@ -345,7 +354,7 @@ namespace Dómabækur_II
             }
             if (myVilluPuki.kenniToluTekk(m_tboKennitala.Text) && dsKennitala.Tables[0].Rows.Count == 0)
             {
-                m_erpKennitala.Dispose(); // Gets rid of error provider popup
+                m_erpKennitala.Clear(); // Gets rid of error provider popup
                 m_tboKennitala.BackColor = SystemColors.Window;
             }
             if (dsKennitala.Tables[0].Rows.Count != 0)
@@ -364,21 +373,21 @@ namespace Dómabækur_II
             }
             if (m_tboSimi.Text.Length == 7)
             {
-                m_erpSimi.Dispose(); // Gets rid of error provider popup
+                m_erpSimi.Clear(); // Gets rid of error provider popup
                 m_tboSimi.BackColor = SystemColors.Window;
             }
         }
 
         private void m_tboNetfang_Validating(object sender, CancelEventArgs e)
         {
-            if (!(m_tboNetfang.Text.Length >= 2) && !(m_tboNetfang.Text.Contains("@")))
+            if (!(m_tboNetfang.Text.Length >= 2) || !(m_tboNetfang.Text.Contains("@")))
             {
                 m_erpNetfang.SetError(m_tboNetfang, "Ógilt netfang");
                 m_tboNetfang.BackColor = Color.Yellow;
             }
             if (m_tboNetfang.Text.Length > 2 && m_tboNetfang.Text.Contains("@"))
             {
-                m_erpNetfang.Dispose(); // Gets rid of error provider popup
+                m_erpNetfang.Clear(); // Gets rid of error provider popup
                 m_tboNetfang.BackColor = SystemColors.Window;
             }
         }

@@ -376,19 +376,21 @@ namespace Dómabækur_II
             // Only rows whose checkbox in column 0 is ticked are moved. Cells[1] is read as the
             // record id, so the bound data must put that id in the first data column after the
             // checkbox column.
+            int iFært = 0;
             for(int i = 0; i < m_dgvFaerslur.Rows.Count; i++)
             {
                 if (Convert.ToBoolean(m_dgvFaerslur.Rows[i].Cells[0].Value) == true)
                 {
                     progressBar1.Visible = true;
-                    // The bar is scaled to the 150-record limit, and its value is the row index,
-                    // not the number of records moved so far.
+                    // The bar is scaled to the 150-record limit, and its value is the number of
+                    // records moved so far.
                     progressBar1.Maximum = 150;
-                    progressBar1.Value = i;
+                    progressBar1.Value = iFært;
                     int iDómabókaID = Convert.ToInt32(m_dgvFaerslur.Rows[i].Cells[1].Value);
                     myDómabókaFærsla.breytaÞinghaldsstað(m_iÞinghaldsIDNew, iDómabókaID);
+                    iFært++;
                     // Takmörkun er 150 færslur í einu.
-                    if (i == 150)
+                    if (iFært == 150)
                     {
                         m_chbValið.Checked = true;
                         break;
@@ -399,7 +401,12 @@ namespace Dómabækur_II
             // The grid is reloaded from the old location id. Records just moved no longer match
             // and drop out, so the count in the label shrinks with each batch.
             m_dgvFaerslur.DataSource = ClassLibrary.cDómabókafærsla.LeitaAdFærslumEftirÞinghaldStöðum(m_iÞinghaldsIDOld);
-            m_lblFjoldi.Text = string.Format("{0} færslur með þinghaldstað sem {1}", m_dgvFaerslur.Rows.Count, Array[1].Remove(0, 1));
+            // After a full batch "Velja allt" is on, and the reloaded rows are ticked for the next.
+            if (iFært == 150)
+            {
+                checkBox1_CheckedChanged(m_chbValið, EventArgs.Empty);
+            }
+            m_lblFjoldi.Text = string.Format("{0} færslur með þinghaldstað sem {1}", m_dgvFaerslur.Rows.Count, strHeiti);
             }
             if(m_comÞinghaldstaður.SelectedItem.ToString() == "")
             {

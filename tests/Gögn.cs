@@ -26,7 +26,7 @@ namespace Dómabækur_II.Tests
             TegundMáls = tegund.id;
             tegund.heiti = "Landamerki";
             tegund.VistaAtriðsorð();
-            Atriðisorð = cTegundMáls.sækjaAtriðisorðIDEftirHeiti("Landamerki");
+            Atriðisorð = cTegundMáls.sækjaAtriðisorðIDEftirHeiti("Landamerki", TegundMáls);
             Hreppur = cHreppur.sækjaID("Hrunamannahreppur", ÁRNESSÝSLA);
             cÞinghaldsstaður staður = new cÞinghaldsstaður { heiti = "Kópsvatn", sýslaID = ÁRNESSÝSLA, hreppurID = Hreppur };
             staður.Vista();

@@ -105,6 +105,31 @@ namespace Dómabækur_II.Tests
         }
 
         [Fact]
+        public void FærslurFærðarÍSkömmtumAf150()
+        {
+            Gögn gögn = new Gögn(1);
+            cGagnagrunnur.keyra(cGagnagrunnur.DOMABAEKUR, "INSERT INTO faerslur (domabok_id, thinghaldsstadur_id) SELECT @bok, @stadur FROM seq_1_to_151",
+                "@bok", gögn.Bók, "@stadur", gögn.Staður);
+            cÞinghaldsstaður hruni = new cÞinghaldsstaður { heiti = "Hruni", sýslaID = Gögn.ÁRNESSÝSLA };
+            hruni.Vista();
+            uclUppsetningarÞinghaldsstaðir staðir = spjald<uclUppsetningarÞinghaldsstaðir>("m_tsbÞinghaldsstaðir", "m_uclUppsetningarÞinghaldsstaðir");
+            veljaÍLista(staðir.svið<ListBox>("m_lbxÞinghaldstaðir"), "[" + gögn.Staður + "]");
+            staðir.smella("m_lbxÞinghaldstaðir_Click");
+            DataGridView færslur = staðir.svið<DataGridView>("m_dgvFaerslur");
+            staðir.svið<ComboBox>("m_comÞinghaldstaður").SelectedItem = "[" + hruni.id + "]  Hruni";
+            færslur.Rows[151].Cells[0].Value = true;
+            staðir.smella("m_btnSkiptaÚt_Click");
+            Assert.Equal(151, færslur.Rows.Count);
+
+            staðir.svið<CheckBox>("m_chbValið").Checked = true;
+            staðir.smella("m_btnSkiptaÚt_Click");
+            Assert.Single(færslur.Rows);
+            staðir.smella("m_btnSkiptaÚt_Click");
+            Assert.Empty(færslur.Rows);
+            Assert.Equal(152, Gögn.fjöldi("SELECT COUNT(*) FROM faerslur WHERE thinghaldsstadur_id = @stadur", "@stadur", hruni.id));
+        }
+
+        [Fact]
         public void TegundirMálaOgAtriðisorðSkráðBreyttOgEytt()
         {
             Gögn gögn = new Gögn(1);
@@ -141,10 +166,25 @@ namespace Dómabækur_II.Tests
             orð.smella("skráAtriðsorð_click");
             Assert.Equal("Erfðafé", cTegundMáls.sækjaAtriðisorð(iTegund).Rows[0]["heiti"]);
 
+            veljaÍLista(tegundir, "Landamerkjamál");
+            orð.smella("m_lbxTegundMála_Click");
+            atriðisorð.Text = "Erfðafé";
+            orð.smella("skráAtriðsorð_click");
+            veljaÍLista(atriðisorðin, "Erfðafé");
+            orð.smella("m_lbxAtriðsorð_Click");
+            Hjálp.svara(DialogResult.Yes, () => orð.smella("m_btnEyðaAtriðsorðum_Click"));
+            Assert.Equal("Erfðafé", cTegundMáls.sækjaAtriðisorð(iTegund).Rows[0]["heiti"]);
+            Assert.Single(cTegundMáls.sækjaAtriðisorð(gögn.TegundMáls).Rows);
+            veljaÍLista(tegundir, "Erfðaskiptamál");
+            orð.smella("m_lbxTegundMála_Click");
+
             veljaÍLista(atriðisorðin, "Erfðafé");
             orð.smella("m_lbxAtriðsorð_Click");
             Hjálp.svara(DialogResult.Yes, () => orð.smella("m_btnEyðaAtriðsorðum_Click"));
             Assert.Empty(cTegundMáls.sækjaAtriðisorð(iTegund).Rows);
+            veljaÍLista(tegundir, "Landamerkjamál");
+            orð.smella("m_lbxTegundMála_Click");
+            veljaÍLista(tegundir, "Erfðaskiptamál");
             Hjálp.svara(DialogResult.Yes, () => orð.smella("EyðaTegundMáls"));
             Assert.Equal(0, cTegundMáls.sækjaTegundId("Erfðaskiptamál"));
 
@@ -182,20 +222,30 @@ namespace Dómabækur_II.Tests
             fyllaNotanda(notendur, "2412703904", "Guðrún Jónsdóttir");
             notendur.kalla("m_tboKennitala_Validating", null, new System.ComponentModel.CancelEventArgs());
             Assert.Equal("Kennitala þegar skráð", notendur.svið<ErrorProvider>("m_erpKennitala").GetError(notendur.svið<TextBox>("m_tboKennitala")));
-            fyllaNotanda(notendur, "1505503199", "Guðrún Jónsdóttir");
+            fyllaNotanda(notendur, "1505503199", "Guðrún Jóns-Hansen");
+            notendur.kalla("m_tboKennitala_Validating", null, new System.ComponentModel.CancelEventArgs());
+            notendur.svið<TextBox>("m_tboSimi").Text = "555";
+            notendur.kalla("m_tboSimi_Validating", null, new System.ComponentModel.CancelEventArgs());
+            notendur.smella("m_btnSkraBreyta_Click");
+            Assert.Equal("", new cNotendur("1505503199").ID);
+            notendur.svið<TextBox>("m_tboSimi").Text = "5551234";
+            notendur.kalla("m_tboSimi_Validating", null, new System.ComponentModel.CancelEventArgs());
             notendur.smella("m_btnSkraBreyta_Click");
             cNotendur guðrún = new cNotendur("1505503199");
+            Assert.NotEqual("lykill", cGagnagrunnur.sækjaGildi(cGagnagrunnur.DOMABAEKUR, "SELECT lykilord FROM notendur WHERE kennitala = '1505503199'"));
             Assert.Equal(3, guðrún.Rettindi);
             Assert.Equal("dom", guðrún.domSatt);
             Assert.Equal(2, listi.Items.Count);
 
             veljaÍLista(listi, "Guðrún");
             notendur.smella("m_lbxNotendur_Click");
+            Assert.Equal("1505503199", notendur.svið<TextBox>("m_tboKennitala").Text);
+            Assert.Equal("", notendur.svið<TextBox>("m_tboLykilOrd").Text);
             notendur.smella("m_btnBreytaNotanda_Click");
             notendur.svið<TextBox>("m_tboFulltNotandNafn").Text = "Guðrún Pálsdóttir";
             notendur.svið<ComboBox>("m_comVirkur").SelectedItem = "óvirkur";
             notendur.smella("m_btnSkraBreyta_Click");
-            guðrún = new cNotendur("1505503199");
+            guðrún.sækjaNotanda("gudrun", "lykill");
             Assert.Equal("Guðrún Pálsdóttir", guðrún.FulltNafn);
             Assert.False(guðrún.Virkur);
         }
@@ -222,6 +272,7 @@ namespace Dómabækur_II.Tests
             bækur.svið<TextBox>("m_tboLysing").Text = "Ein bók";
             bækur.smella("m_btnVista_Click");
             Assert.Equal("Ein bók", new cDómabók(bók.id).lýsing);
+            Assert.False(bækur.svið<Button>("m_btnEyda").Enabled);
             Assert.Equal("Ein bók", cGagnagrunnur.sækjaGildi(cGagnagrunnur.VEFUR, "SELECT lysing FROM baekur WHERE id = @id", "@id", bók.id));
 
             listi.SelectedValue = gögn.Bók;
