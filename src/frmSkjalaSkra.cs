@@ -65,9 +65,11 @@ namespace Dómabækur_II
                 string strBnr = lstAuðkenni[0] + "-" + lstAuðkenni[1] + "-" + lstAuðkenni[2] + "-" + lstAuðkenni[3] + "-" + lstAuðkenni[4] + "-" + lstAuðkenni[5] + "-" + lstAuðkenni[6] + "-" + lstAuðkenni[7] + "-" + lstAuðkenni[8];
                 //setja inn tengsl við geymslu
                 m_tboAuðkenni.Text = strBnr;
-                // Setting Text raises TextChanged, which loads m_skra for this parent. The box is
-                // then locked so an existing link cannot be changed without deleting it first.
+                // Setting Text raises TextChanged, which loads m_skra for this parent. The box and
+                // Staðfesta are then locked so an existing link cannot be changed without deleting
+                // it first.
                 m_tboAuðkenni.Enabled = false;
+                m_btnStaðfesta.Enabled = false;
             }
             else
             {
@@ -106,9 +108,6 @@ namespace Dómabækur_II
         /// <param name="e"></param>
         private void m_btnStaðfesta_Click(object sender, EventArgs e)
         {
-            // This is set before any save runs. If a later save throws, the caller still sees
-            // true.
-            IsOk = true;
             //staðsetja
             cSkráning skraTop = new cSkráning();
             //setja inn örk með upplýsingum
@@ -126,6 +125,8 @@ namespace Dómabækur_II
             skraTop.Tímabil = m_tboTimabil.Text;
             //fara yfir örk og finna lausa tölu til að gefa þessari
             int intFjöldi = (Convert.ToInt32(cSkráning.sækjaFjöldaSkjalaUndirInnra(m_skra.Auðkenni)))+1;
+            // Eftir eyðingu getur talan þegar verið notuð; næsta lausa tala er tekin.
+            while (new cSkráning(m_skra.Auðkenni + "-" + intFjöldi.ToString("000"), "0000000000").ID != 0) intFjöldi++;
             //setja inn örk með upplýsingum
             skraTop.Auðkenni = m_skra.Auðkenni + "-" + intFjöldi.ToString("000");
             skraTop.Vörslustofnun = m_skra.Vörslustofnun;
@@ -169,6 +170,8 @@ namespace Dómabækur_II
             skraTopVefur.VistaVefur("0000000000");
             // The book is linked only after the web save, and it stores the new child identifier.
             cVefur.skraTengingViðGeymsluskrá(m_bok.id, skraTopVefur.Auðkenni);
+            // Set only after both saves and the link have run, so a save that throws leaves false.
+            IsOk = true;
 
             this.Close();
         }
@@ -225,6 +228,7 @@ namespace Dómabækur_II
             m_tboAuðkenni.Enabled = true;
             // With the link gone, a new one can be typed in and confirmed.
             m_btnEyða.Enabled = false;
+            m_tboAuðkenni_TextChanged(m_tboAuðkenni, EventArgs.Empty);
         }
         private void m_btnHaettaVid_Click(object sender, EventArgs e)
         {

@@ -58,11 +58,11 @@ namespace Dómabækur_II
         /// </summary>
         public void felaAllaSkjái()
         {
-            // Only these three screens are hidden here; the web screen and the login box are shown
-            // and hidden elsewhere.
+            // The login box is shown and hidden elsewhere.
             uclFærslur.Visible = false;
             uclLeita.Visible = false;
             uclUppsetningar.Visible = false;
+            uclVefur.Visible = false;
         }
 
         /// <summary>
@@ -330,11 +330,13 @@ namespace Dómabækur_II
                 // try to overwrite current avatar
                 try
                 {
+                    // read first, so choosing the current mynd.jpg itself does not lose it
+                    byte[] mynd = File.ReadAllBytes(ofdAvatarDialog.FileName);
                     // make sure the current avatar is always called "mynd.jpg"
                     File.Delete(Application.StartupPath+"\\mynd.jpg");
                     
                     // copy the new file on top of the current file
-                    File.Copy(ofdAvatarDialog.FileName, Application.StartupPath+"\\mynd.jpg");
+                    File.WriteAllBytes(Application.StartupPath+"\\mynd.jpg", mynd);
                     
                     // load the new file
                     pictureBox1.ImageLocation = Application.StartupPath + "\\mynd.jpg";

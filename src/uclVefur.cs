@@ -85,6 +85,7 @@ namespace Dómabækur_II
 
                 if (oRow["gatun"].ToString() == "0" && !nalgurGeymsluskra.Contains(oRow["heiti"].ToString()))
                 {
+                    m_lbxVefur.Select(start - (oRow["birta"].ToString().Length - 1), oRow["birta"].ToString().Length - 1);
                     m_lbxVefur.SelectionColor = System.Drawing.Color.LightPink;
                 }
             }
@@ -162,8 +163,8 @@ namespace Dómabækur_II
                     return;
                 }
 
-                // Reads the first row, so the book must have at least one entry.
-                m_grbProgress.Text = string.Format("Setja dómabók {0} á vef.", dtFaerslur.Rows[0]["domabok"]);
+                // The name comes from the selected row, so a book without entries is shown too.
+                m_grbProgress.Text = string.Format("Setja dómabók {0} á vef.", dataRowView.Row["heiti"]);
 
                 m_pgbVefur.Maximum = dtFaerslur.Rows.Count;
                 int iFjoldi = 0;
@@ -308,13 +309,18 @@ namespace Dómabækur_II
         /// </summary>
         private void takaAfVef()
         {
+            // Nothing is taken off until a book line has been clicked.
+            if (m_iVefurBok == 0)
+            {
+                return;
+            }
             int i = 0;
             m_lbxVefur.Enabled = false;
             m_iFjBoka = i;
             int id = m_iVefurBok;
             DataTable dtVefFærslur = cDómabókafærsla.sækjaAllarFærslurDomaBokar(id);
-            // Reads the first row, so the book must have at least one entry.
-            m_grbProgress.Text = string.Format("Taka dómabók {0} af vef.", dtVefFærslur.Rows[0]["domabok"]);
+            // The name comes from the book, so a book whose entries are gone is taken off too.
+            m_grbProgress.Text = string.Format("Taka dómabók {0} af vef.", new cDómabók(id).heiti);
 
             m_pnlProgress.Visible = true;
             m_pgbVefur.Maximum = dtVefFærslur.Rows.Count;

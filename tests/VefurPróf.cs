@@ -76,6 +76,8 @@ namespace Dómabækur_II.Tests
             vefur.Show();
             Assert.Empty(ekki.Items);
             Assert.Contains("Dómabók dom 1850-1860 - (2 færslur) #" + gögn.Bók + "#", vefur.svið<RichTextBox>("m_lbxVefur").Text);
+            vefur.FindForm().smella("tsbAftengjast_Click");
+            Assert.False(vefur.Visible);
         }
 
         [Fact]
@@ -118,6 +120,13 @@ namespace Dómabækur_II.Tests
             Assert.Equal("Engar færslur færðar á vef vegna þess að allar færslur eru yngri en 80 ára", skilaboð[0]);
             Assert.Equal(0, new cDómabók(ruglað.Bók).vefur);
             Assert.Single(vefur.svið<ListBox>("m_lbxEkkiVefur").Items);
+
+            cDómabók tóm = new cDómabók { heiti = "Tóm bók" };
+            tóm.Vista("0101302989", "dom");
+            vefur.Show();
+            setjaÁVef(vefur, tóm.id, out skilaboð);
+            Assert.Equal("Búin að Setja bók á vef", skilaboð.Last());
+            Assert.True(vefur.svið<ListBox>("m_lbxEkkiVefur").Enabled);
         }
 
         [Fact]
@@ -126,6 +135,8 @@ namespace Dómabækur_II.Tests
             Gögn gögn = bókMeðFærslum("1850", "1851");
             uclVefur vefur = opna();
             setjaÁVef(vefur, gögn.Bók, out _);
+            Assert.Empty(Hjálp.svara(DialogResult.OK, () => vefur.smella("m_btnTakaVef_Click")));
+            Assert.True(vefur.svið<RichTextBox>("m_lbxVefur").Enabled);
             smellaÁVefbók(vefur, gögn.Bók);
             Assert.Equal(new[] { "Búin að taka bók af vef" }, Hjálp.svara(DialogResult.OK, () => vefur.smella("m_btnTakaVef_Click")));
             Assert.Equal(0, vefFjöldi("SELECT COUNT(*) FROM faerslur"));
@@ -167,16 +178,20 @@ namespace Dómabækur_II.Tests
             Assert.Equal("Skjal", barn.Upplýsingastig);
             Assert.Contains("Dómabók dom 1850-1860", cVefur.sækjaBæekurTengdarGeymsluskrá());
 
+            new cSkráning { Auðkenni = ÖRK + "-002", TilheyrirSkráningu = barn.TilheyrirSkráningu }.Vista("0000000000", "Opið");
             Hjálp.svara(DialogResult.OK, () => vefur.smella("m_lbxVefur_DoubleClick"), gluggi =>
             {
                 Assert.Equal(ÖRK, gluggi.svið<TextBox>("m_tboAuðkenni").Text);
+                Assert.False(gluggi.svið<Button>("m_btnStaðfesta").Enabled);
                 gluggi.smella("m_btnEyða_Click");
-                gluggi.Close();
+                Assert.Equal("", cVefur.sækjaTengslBokarViðGeymsluskrá(gögn.Bók));
+                Assert.Equal(0, new cSkráning(strBarn, "0000000000").ID);
+                barnVefur.sækjaSkráninguVefur(strBarn);
+                Assert.Equal(0, barnVefur.ID);
+                Assert.True(gluggi.svið<Button>("m_btnStaðfesta").Enabled);
+                gluggi.smella("m_btnStaðfesta_Click");
             });
-            Assert.Equal("", cVefur.sækjaTengslBokarViðGeymsluskrá(gögn.Bók));
-            Assert.Equal(0, new cSkráning(strBarn, "0000000000").ID);
-            barnVefur.sækjaSkráninguVefur(strBarn);
-            Assert.Equal(0, barnVefur.ID);
+            Assert.Equal(ÖRK + "-003", cVefur.sækjaTengslBokarViðGeymsluskrá(gögn.Bók));
         }
 
         [Fact]
