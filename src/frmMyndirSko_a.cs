@@ -182,6 +182,7 @@ namespace Dómabækur_II
                                 m_iMyndir = i;
                                 fundinn = true;
                             }
+                            erValid = true;
                             m_chbMyndAðeins.Enabled = true;
                         }
                         i++;
@@ -387,8 +388,8 @@ namespace Dómabækur_II
                 // The full list is kept in m_dtMyndir so the other branch can restore it. From
                 // here on, m_dtMyndirCurr holds only a filtered copy.
                 m_dtMyndir = m_dtMyndirCurr;
-                // "til" changes made while filtered go to this copy, not to the full list restored
-                // in the else branch.
+                // "til" changes made while filtered go to this copy; the else branch carries them
+                // back to the full list before restoring it.
                 m_dtMyndirCurr = m_dtMyndirCurr.Select("til='já'").CopyToDataTable();
                 // Every row in the filtered copy is marked, so this loop leaves m_iMyndir on its
                 // last row. With 3 marked pages it ends at index 2.
@@ -410,6 +411,13 @@ namespace Dómabækur_II
                 // on the same image. If that path is not in the full list, the view falls back to
                 // the first page.
                 string curr = m_dtMyndirCurr.Rows.Count > 0 ? m_dtMyndirCurr.Rows[m_iMyndir]["slod"].ToString() : string.Empty;
+                foreach (DataRow dataRow in m_dtMyndirCurr.Rows)
+                {
+                    foreach (DataRow röð in m_dtMyndir.Select().Where(r => r["slod"].Equals(dataRow["slod"])))
+                    {
+                        röð["til"] = dataRow["til"];
+                    }
+                }
                 m_dtMyndirCurr = m_dtMyndir;
                 m_iMyndir = 0;
                 int i = 0;

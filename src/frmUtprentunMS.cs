@@ -244,6 +244,9 @@ namespace Dómabækur_II
                         this.reportViewer1.RefreshReport();
                         break;
                 }
+                // A new layout starts without parameter values, so the header values are set again.
+                reportViewer1.LocalReport.SetParameters(new[] { new ReportParameter("leit", m_strLeitarHeader), new ReportParameter("notandi", Program.Notandi.FulltNafn),
+                    new ReportParameter("dags", System.DateTime.Now.ToLongDateString()), new ReportParameter("timi", System.DateTime.Now.ToLongTimeString()) });
 
                 this.reportViewer1.Focus();//verður að vera eftir keyrslu á RefreshReport() og þá virkar skrunhjólið strax
             }

@@ -357,8 +357,7 @@ namespace Dómabækur_II
                 ((DataTable)m_cboTegundÞingaval.DataSource).Rows[0]["heiti"] = "(Ekkert Valið)";
                 m_cboTegundÞingaval.SelectedValue = m_oTegundÞings.id;
             }
-            else
-                m_cboTegundMálaval.SelectedValue = m_oTegundMáls.id;
+            m_cboTegundMálaval.SelectedValue = m_oTegundMáls.id;
             if (m_cboTegundMálaval.SelectedValue == null)
             {
                 m_cboTegundMálaval.DataSource = ClassLibrary.cTegundMáls.sækjaAllarTegundirMála();
@@ -1347,9 +1346,12 @@ namespace Dómabækur_II
         {
             if (e.KeyValue == 13)
             {
-                fyllaVirknislag(Convert.ToInt32(m_tboFærslaID.Text));
+                // Texti sem er ekki tala, eða tómur reitur, finnst ekki frekar en óþekkt númer.
+                int iFærsla;
+                int.TryParse(m_tboFærslaID.Text, out iFærsla);
+                fyllaVirknislag(iFærsla);
                 fyllaForm();
-                m_iFærslulistaBendill = finnaStaðFærslulista(Convert.ToInt32(m_tboFærslaID.Text));
+                m_iFærslulistaBendill = finnaStaðFærslulista(iFærsla);
                 if (m_iFærslulistaBendill == -1)
                 {
                     m_tboFærslaID.BackColor = System.Drawing.Color.Yellow;
@@ -1404,7 +1406,8 @@ namespace Dómabækur_II
                 if (m_iFærslulistaBendill > (m_dtbFærslulisti.Rows.Count - 1))
                     m_iFærslulistaBendill -= 1;
 
-                fyllaVirknislag(Convert.ToInt32(m_dtbFærslulisti.Rows[m_iFærslulistaBendill]["id"]));
+                // Eftir síðustu færsluna er listinn tómur og formið sýnir enga færslu.
+                fyllaVirknislag(m_iFærslulistaBendill < 0 ? 0 : Convert.ToInt32(m_dtbFærslulisti.Rows[m_iFærslulistaBendill]["id"]));
                 fyllaForm();
                 m_tboFærslaID.BackColor = System.Drawing.Color.White;
             }
@@ -1605,6 +1608,7 @@ namespace Dómabækur_II
             Dómabækur_II.frmMyndir frmMyndirGluggi = new Dómabækur_II.frmMyndir(m_oDómabókafærsla.id);
 
             frmMyndirGluggi.ShowDialog();
+            frmMyndirGluggi.Dispose();
 
             fyllaForm();
         }

@@ -40,6 +40,9 @@ namespace Dómabækur_II.Tests
             Assert.Equal("Færsla 2 af 3", texti(ucl, "m_lblFærslutal"));
             Assert.Equal("Kópsvatn", texti(ucl, "m_cboÞinghaldsstaðarval"));
             Assert.Equal("Hruni (Hrunamannahreppur)", ucl.svið<ListBox>("m_lboBæir").GetItemText(ucl.svið<ListBox>("m_lboBæir").Items[0]));
+            ucl.svið<TextBox>("m_tboFærslaID").Text = "abc";
+            ucl.kalla("m_tboFærslaID_KeyDown", null, new KeyEventArgs(Keys.Enter));
+            Assert.Equal(System.Drawing.Color.Yellow, ucl.svið<TextBox>("m_tboFærslaID").BackColor);
         }
 
         [Fact]
@@ -151,6 +154,9 @@ namespace Dómabækur_II.Tests
             Assert.Equal(0, new cDómabókafærsla(iFærsla).id);
             Assert.Equal(0, Gögn.fjöldi("SELECT COUNT(*) FROM faersla_syslur WHERE faersla_id = @id", "@id", iFærsla));
             Assert.Equal("Deilt um landamerki 1850", texti(ucl, "m_tboInntakMáls"));
+            Hjálp.svara(DialogResult.Yes, () => ucl.smella("m_btnEyða_Click"));
+            Assert.Equal(0, Gögn.fjöldi("SELECT COUNT(*) FROM faerslur"));
+            Assert.Equal("", texti(ucl, "m_tboInntakMáls"));
         }
 
         [Fact]

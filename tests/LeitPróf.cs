@@ -85,6 +85,7 @@ namespace Dómabækur_II.Tests
                 Assert.Equal(@"reports\" + skrár[i] + ".rdlc", skoðari.LocalReport.ReportPath);
                 Assert.True(File.Exists(Path.Combine("reports", skrár[i] + ".rdlc")));
                 Assert.Equal(2, ((DataTable)skoðari.LocalReport.DataSources[0].Value).Rows.Count);
+                Assert.Equal(strLeit, skoðari.LocalReport.Parameters.Single(p => p.Name == "leit").Value);
             }
         }
 

@@ -69,6 +69,15 @@ namespace Dómabækur_II.Tests
                 Assert.Equal("1/1", síða(skoðari));
                 haka(skoðari, "m_chbMyndAðeins", false);
                 Assert.Equal("2/3", síða(skoðari));
+                skoðari.smella("m_tboNæstaMyndNyskra_Click");
+                haka(skoðari, "m_chbValid", true);
+                haka(skoðari, "m_chbMyndAðeins", true);
+                Assert.Equal("2/2", síða(skoðari));
+                haka(skoðari, "m_chbValid", false);
+                haka(skoðari, "m_chbMyndAðeins", false);
+                Assert.Equal("3/3", síða(skoðari));
+                Assert.False(skoðari.svið<CheckBox>("m_chbValid").Checked);
+                skoðari.smella("m_btnFyrriMyndNyskra_Click");
                 haka(skoðari, "m_chbValid", false);
                 Assert.Equal("", cDómabókafærsla.sækjaMyndir(gögn.Færslur[0]));
                 Assert.False(skoðari.svið<CheckBox>("m_chbMyndAðeins").Enabled);
@@ -162,6 +171,7 @@ namespace Dómabækur_II.Tests
                 cDómabókafærsla færsla = gögn.færsla("1850");
                 færsla.dómabók = stutt.id;
                 færsla.Vista("0101302989", "dom");
+                cDómabókafærsla.VistaMyndir(færsla.id, þjónn.Slóð + "s1.jpg");
                 gögn.færsla("1851");
                 frmMyndirSkoða skoðari = opnaFærslu(gögn, "IS-ÞÍ-A-B-1-2-3-4-5");
                 skoðari.smella("m_tboNæstaMyndNyskra_Click");
@@ -171,8 +181,9 @@ namespace Dómabækur_II.Tests
                 færslur.smella("m_btnFærslaFyrri_Click");
                 Assert.Equal("1/1", síða(skoðari));
                 Assert.Equal("Sáttabók Árnessýslu Færsla " + færsla.id, skoðari.Text);
-                haka(skoðari, "m_chbValid", true);
+                Assert.True(skoðari.svið<CheckBox>("m_chbValid").Checked);
                 haka(skoðari, "m_chbMyndAðeins", true);
+                Assert.Equal("Sjá allar myndir.", skoðari.svið<CheckBox>("m_chbMyndAðeins").Text);
                 færslur.smella("m_btnFærslaFyrri_Click");
                 Assert.Equal("0/0", síða(skoðari));
                 Assert.Null(skoðari.svið<Queens_ImageControl.ImageControl>("pictureBox").Image);

@@ -48,7 +48,16 @@ namespace Microsoft.Reporting.WinForms
     {
         internal event EventHandler Changed;
 
-        public string ReportPath { get; set; }
+        private string reportPath;
+
+        /// <summary>
+        /// A new layout holds none of the parameter values set for the one before.
+        /// </summary>
+        public string ReportPath
+        {
+            get { return reportPath; }
+            set { reportPath = value; Parameters.Clear(); }
+        }
         public bool EnableExternalImages { get; set; }
         public ReportDataSourceCollection DataSources { get; } = new ReportDataSourceCollection();
         public List<ReportParameter> Parameters { get; } = new List<ReportParameter>();
