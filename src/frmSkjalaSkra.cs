@@ -126,7 +126,10 @@ namespace Dómabækur_II
             //fara yfir örk og finna lausa tölu til að gefa þessari
             int intFjöldi = (Convert.ToInt32(cSkráning.sækjaFjöldaSkjalaUndirInnra(m_skra.Auðkenni)))+1;
             // Eftir eyðingu getur talan þegar verið notuð; næsta lausa tala er tekin.
-            while (new cSkráning(m_skra.Auðkenni + "-" + intFjöldi.ToString("000"), "0000000000").ID != 0) intFjöldi++;
+            while (new cSkráning(m_skra.Auðkenni + "-" + intFjöldi.ToString("000"), "0000000000").ID != 0)
+            {
+                intFjöldi++;
+            }
             //setja inn örk með upplýsingum
             skraTop.Auðkenni = m_skra.Auðkenni + "-" + intFjöldi.ToString("000");
             skraTop.Vörslustofnun = m_skra.Vörslustofnun;
