@@ -65,6 +65,20 @@ namespace Dómabækur_II.Tests
             return gögn;
         }
 
+        /// <summary>
+        /// Örk í skjalaskrá og vefafriti hennar, og bók með einni færslu sett á vef og smellt á hana.
+        /// </summary>
+        private static Gögn bókÁVefMeðÖrk(out uclVefur vefur)
+        {
+            skráÖrk(cGagnagrunnur.GEYMIR);
+            skráÖrk(cGagnagrunnur.GEYMIR_VEFUR);
+            Gögn gögn = bókMeðFærslum("1850");
+            vefur = opna();
+            setjaÁVef(vefur, gögn.Bók, out _);
+            smellaÁVefbók(vefur, gögn.Bók);
+            return gögn;
+        }
+
         [Fact]
         public void ListarBókaAfOgÁVef()
         {
@@ -149,12 +163,8 @@ namespace Dómabækur_II.Tests
         [Fact]
         public void BókTengdOgAftengdSkjalaskrá()
         {
-            skráÖrk(cGagnagrunnur.GEYMIR);
-            skráÖrk(cGagnagrunnur.GEYMIR_VEFUR);
-            Gögn gögn = bókMeðFærslum("1850");
-            uclVefur vefur = opna();
-            setjaÁVef(vefur, gögn.Bók, out _);
-            smellaÁVefbók(vefur, gögn.Bók);
+            uclVefur vefur;
+            Gögn gögn = bókÁVefMeðÖrk(out vefur);
             string strBarn = ÖRK + "-001";
             Hjálp.svara(DialogResult.OK, () => vefur.smella("m_lbxVefur_DoubleClick"), gluggi =>
             {
@@ -197,12 +207,8 @@ namespace Dómabækur_II.Tests
         [Fact]
         public void BókSettAfturÁVefEftirAðHúnVarTekinAf()
         {
-            skráÖrk(cGagnagrunnur.GEYMIR);
-            skráÖrk(cGagnagrunnur.GEYMIR_VEFUR);
-            Gögn gögn = bókMeðFærslum("1850");
-            uclVefur vefur = opna();
-            setjaÁVef(vefur, gögn.Bók, out _);
-            smellaÁVefbók(vefur, gögn.Bók);
+            uclVefur vefur;
+            Gögn gögn = bókÁVefMeðÖrk(out vefur);
             Hjálp.svara(DialogResult.OK, () => vefur.smella("m_btnTakaVef_Click"));
             gögn.Færslur.Add(gögn.færsla("1851").id);
             setjaÁVef(vefur, gögn.Bók, out _);
