@@ -54,8 +54,7 @@ namespace Dómabækur_II
             int i = 0;
             foreach (DataRow row in objTegundMáls.Rows)
             {
-                string v = objTegundMáls.Rows[i]["heiti"].ToString();
-                m_lbxTegundMála.Items.Add(v);
+                m_lbxTegundMála.Items.Add(objTegundMáls.Rows[i]["heiti"].ToString());
                 i++;
             }
         }
@@ -110,8 +109,7 @@ namespace Dómabækur_II
             int i = 0;
             foreach (DataRow row in objTegundMalsID.Rows)
             {
-                string v = objTegundMalsID.Rows[i]["heiti"].ToString();
-                m_lbxAtriðsorð.Items.Add(v);
+                m_lbxAtriðsorð.Items.Add(objTegundMalsID.Rows[i]["heiti"].ToString());
                 i++;
             }
         }

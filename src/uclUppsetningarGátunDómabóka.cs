@@ -91,9 +91,9 @@ namespace Dómabækur_II
 
         private void m_lbxÓgátaðarDómabækur_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // KeyChar 13 is the Enter key, so only Enter moves the selected books; other keys fall
-            // through to the list box's normal typing search.
-            if (e.KeyChar == (char)13)
+            // Only Enter moves the selected books; other keys fall through to the list box's normal
+            // typing search.
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 foreach (int i in m_lbxÓgátaðarDómabækur.SelectedIndices)
                 {
@@ -123,7 +123,7 @@ namespace Dómabækur_II
 
         private void m_lbxGátaðarDómabækur_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 foreach (int i in m_lbxGátaðarDómabækur.SelectedIndices)
                 {

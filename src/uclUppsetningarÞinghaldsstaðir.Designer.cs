@@ -309,7 +309,7 @@ namespace Dómabækur_II
             this.m_chbValið.TabIndex = 8;
             this.m_chbValið.Text = "Velja allt";
             this.m_chbValið.UseVisualStyleBackColor = true;
-            this.m_chbValið.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.m_chbValið.CheckedChanged += new System.EventHandler(this.m_chbValið_CheckedChanged);
             // 
             // m_btnSkiptaÚt
             // 

@@ -228,10 +228,9 @@ namespace Dómabækur_II
             int iVarStaður = strLína.IndexOf("]") + 3;
             m_strHeiti = strLína.Substring(iVarStaður);
             m_tboHeiti.Text = m_strHeiti;
-            string[] Array = new string[2];
             // Splitting "[12]  Selfoss" on ']' gives "[12" and "  Selfoss". Removing the first
             // character of "[12" leaves the id 12. This breaks if a name itself contains ']'.
-            Array = strLína.Split(']');
+            string[] Array = strLína.Split(']');
             string strÞinghaldsID = Array[0];
             strÞinghaldsID = strÞinghaldsID.Remove(0, 1);
             m_iÞinghaldsIDOld = Convert.ToInt32(strÞinghaldsID);
@@ -338,7 +337,7 @@ namespace Dómabækur_II
         /// <summary>
         /// Sets or clears the checkbox in column 0 of every row to match "Velja allt".
         /// </summary>
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void m_chbValið_CheckedChanged(object sender, EventArgs e)
         {
             if(m_chbValið.Checked == true)
             {
@@ -368,8 +367,7 @@ namespace Dómabækur_II
             string strLína = m_comÞinghaldstaður.SelectedItem.ToString();
             int iVarStaður = strLína.IndexOf("]") + 3;
             string strHeiti = m_strHeiti;
-            string[] Array = new string[2];
-            Array = strLína.Split(']');
+            string[] Array = strLína.Split(']');
             string strÞinghaldsID = Array[0];
             strÞinghaldsID = strÞinghaldsID.Remove(0, 1);
             m_iÞinghaldsIDNew = Convert.ToInt32(strÞinghaldsID);
@@ -404,7 +402,7 @@ namespace Dómabækur_II
             // After a full batch "Velja allt" is on, and the reloaded rows are ticked for the next.
             if (iFært == 150)
             {
-                checkBox1_CheckedChanged(m_chbValið, EventArgs.Empty);
+                m_chbValið_CheckedChanged(m_chbValið, EventArgs.Empty);
             }
             m_lblFjoldi.Text = string.Format("{0} færslur með þinghaldstað sem {1}", m_dgvFaerslur.Rows.Count, strHeiti);
             }
