@@ -124,7 +124,7 @@ namespace Dómabækur_II
             skraTop.YfirlitOgInnihald = m_tboInnihald.Text;
             skraTop.Tímabil = m_tboTimabil.Text;
             //fara yfir örk og finna lausa tölu til að gefa þessari
-            int intFjöldi = (Convert.ToInt32(cSkráning.sækjaFjöldaSkjalaUndirInnra(m_skra.Auðkenni)))+1;
+            int intFjöldi = cSkráning.sækjaFjöldaSkjalaUndirInnra(m_skra.Auðkenni) + 1;
             // Eftir eyðingu getur talan þegar verið notuð; næsta lausa tala er tekin.
             while (new cSkráning(m_skra.Auðkenni + "-" + intFjöldi.ToString("000"), "0000000000").ID != 0)
             {

@@ -293,9 +293,8 @@ namespace Dómabækur_II
 
         private void m_tboNotendaNafn_KeyDown(object sender, KeyEventArgs e)
         {
-            // Key value 13 is Enter, so Enter in either box logs in through the login button's
-            // click handler.
-            if (e.KeyValue == 13)
+            // Enter in either box logs in through the login button's click handler.
+            if (e.KeyCode == Keys.Enter)
             {
                 m_btnInnSkra.PerformClick();
             }
@@ -303,7 +302,7 @@ namespace Dómabækur_II
 
         private void m_tboLykilOrd_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 m_btnInnSkra.PerformClick();
             }

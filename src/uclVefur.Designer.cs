@@ -30,8 +30,8 @@ namespace Dómabækur_II
         {
             this.m_btnTakaVef = new System.Windows.Forms.Button();
             this.m_btnStetjaVef = new System.Windows.Forms.Button();
-            this.m_gbxGátaðarDómabækur = new System.Windows.Forms.GroupBox();
-            this.m_lbxVefur = new System.Windows.Forms.RichTextBox();
+            this.m_gbxVefur = new System.Windows.Forms.GroupBox();
+            this.m_rtbVefur = new System.Windows.Forms.RichTextBox();
             this.m_gbxEkkiVefur = new System.Windows.Forms.GroupBox();
             this.m_lbxEkkiVefur = new System.Windows.Forms.ListBox();
             this.m_pnlProgress = new System.Windows.Forms.Panel();
@@ -46,7 +46,7 @@ namespace Dómabækur_II
             this.m_pgbVefur = new System.Windows.Forms.ProgressBar();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.splitContainer2 = new System.Windows.Forms.SplitContainer();
-            this.m_gbxGátaðarDómabækur.SuspendLayout();
+            this.m_gbxVefur.SuspendLayout();
             this.m_gbxEkkiVefur.SuspendLayout();
             this.m_pnlProgress.SuspendLayout();
             this.m_grbProgress.SuspendLayout();
@@ -82,30 +82,30 @@ namespace Dómabækur_II
             this.m_btnStetjaVef.UseVisualStyleBackColor = true;
             this.m_btnStetjaVef.Click += new System.EventHandler(this.m_btnStetjaVef_Click);
             // 
-            // m_gbxGátaðarDómabækur
+            // m_gbxVefur
             // 
-            this.m_gbxGátaðarDómabækur.Controls.Add(this.m_lbxVefur);
-            this.m_gbxGátaðarDómabækur.Location = new System.Drawing.Point(3, 26);
-            this.m_gbxGátaðarDómabækur.Name = "m_gbxGátaðarDómabækur";
-            this.m_gbxGátaðarDómabækur.Size = new System.Drawing.Size(563, 857);
-            this.m_gbxGátaðarDómabækur.TabIndex = 5;
-            this.m_gbxGátaðarDómabækur.TabStop = false;
-            this.m_gbxGátaðarDómabækur.Text = "Dómabækur á vef";
+            this.m_gbxVefur.Controls.Add(this.m_rtbVefur);
+            this.m_gbxVefur.Location = new System.Drawing.Point(3, 26);
+            this.m_gbxVefur.Name = "m_gbxVefur";
+            this.m_gbxVefur.Size = new System.Drawing.Size(563, 857);
+            this.m_gbxVefur.TabIndex = 5;
+            this.m_gbxVefur.TabStop = false;
+            this.m_gbxVefur.Text = "Dómabækur á vef";
             // 
-            // m_lbxVefur
+            // m_rtbVefur
             // 
-            this.m_lbxVefur.AutoWordSelection = true;
-            this.m_lbxVefur.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.m_lbxVefur.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.m_lbxVefur.HideSelection = false;
-            this.m_lbxVefur.Location = new System.Drawing.Point(3, 16);
-            this.m_lbxVefur.Name = "m_lbxVefur";
-            this.m_lbxVefur.ReadOnly = true;
-            this.m_lbxVefur.Size = new System.Drawing.Size(557, 838);
-            this.m_lbxVefur.TabIndex = 1;
-            this.m_lbxVefur.Text = "";
-            this.m_lbxVefur.Click += new System.EventHandler(this.m_lbxVefur_Click);
-            this.m_lbxVefur.DoubleClick += new System.EventHandler(this.m_lbxVefur_DoubleClick);
+            this.m_rtbVefur.AutoWordSelection = true;
+            this.m_rtbVefur.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.m_rtbVefur.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.m_rtbVefur.HideSelection = false;
+            this.m_rtbVefur.Location = new System.Drawing.Point(3, 16);
+            this.m_rtbVefur.Name = "m_rtbVefur";
+            this.m_rtbVefur.ReadOnly = true;
+            this.m_rtbVefur.Size = new System.Drawing.Size(557, 838);
+            this.m_rtbVefur.TabIndex = 1;
+            this.m_rtbVefur.Text = "";
+            this.m_rtbVefur.Click += new System.EventHandler(this.m_rtbVefur_Click);
+            this.m_rtbVefur.DoubleClick += new System.EventHandler(this.m_rtbVefur_DoubleClick);
             // 
             // m_gbxEkkiVefur
             // 
@@ -257,7 +257,7 @@ namespace Dómabækur_II
             // 
             // splitContainer2.Panel2
             // 
-            this.splitContainer2.Panel2.Controls.Add(this.m_gbxGátaðarDómabækur);
+            this.splitContainer2.Panel2.Controls.Add(this.m_gbxVefur);
             this.splitContainer2.Size = new System.Drawing.Size(998, 857);
             this.splitContainer2.SplitterDistance = 425;
             this.splitContainer2.TabIndex = 0;
@@ -270,7 +270,7 @@ namespace Dómabækur_II
             this.Controls.Add(this.splitContainer1);
             this.Name = "uclVefur";
             this.Size = new System.Drawing.Size(1502, 857);
-            this.m_gbxGátaðarDómabækur.ResumeLayout(false);
+            this.m_gbxVefur.ResumeLayout(false);
             this.m_gbxEkkiVefur.ResumeLayout(false);
             this.m_pnlProgress.ResumeLayout(false);
             this.m_grbProgress.ResumeLayout(false);
@@ -291,7 +291,7 @@ namespace Dómabækur_II
 
         private System.Windows.Forms.Button m_btnTakaVef;
         private System.Windows.Forms.Button m_btnStetjaVef;
-        private System.Windows.Forms.GroupBox m_gbxGátaðarDómabækur;
+        private System.Windows.Forms.GroupBox m_gbxVefur;
         private System.Windows.Forms.GroupBox m_gbxEkkiVefur;
         private System.Windows.Forms.ListBox m_lbxEkkiVefur;
         private System.Windows.Forms.Panel m_pnlProgress;
@@ -306,6 +306,6 @@ namespace Dómabækur_II
         private System.Windows.Forms.Label m_lblFjoldiValdaBoka;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.SplitContainer splitContainer2;
-        private System.Windows.Forms.RichTextBox m_lbxVefur;
+        private System.Windows.Forms.RichTextBox m_rtbVefur;
     }
 }

@@ -39,7 +39,7 @@ namespace Dómabækur_II
 
             m_dtVefur.Columns.Add(oBirtaSkrad);
             int start = 0;
-            m_lbxVefur.Clear();
+            m_rtbVefur.Clear();
 
             foreach (DataRow oRow in m_dtVefur.Rows)
             {
@@ -49,27 +49,27 @@ namespace Dómabækur_II
                 {
 
 
-                    // The "#id#" tag is what m_lbxVefur_Click splits on, taking the part after the
+                    // The "#id#" tag is what m_rtbVefur_Click splits on, taking the part after the
                     // first '#'. Keep this format and that parse in step.
                     oRow["birta"] = oRow["heiti"] + " - (" + oRow["fjoldi"] + " færslur) " + "#" + oRow["id"] + "#" + Environment.NewLine;
 
-                    m_lbxVefur.AppendText(oRow["birta"].ToString());
+                    m_rtbVefur.AppendText(oRow["birta"].ToString());
                     // A RichTextBox stores each line break as one character, not the two of
                     // Environment.NewLine, so lengths are one less than the string. For example,
                     // "Bók - (3 færslur) #7#\r\n" is 23 characters in the string but 22 in the
                     // box. The running start offset uses the same minus one so later rows stay
                     // aligned.
-                    m_lbxVefur.Select(start, oRow["birta"].ToString().Length - 1);
-                    m_lbxVefur.SelectionFont = new System.Drawing.Font(
-                        m_lbxVefur.Font,
+                    m_rtbVefur.Select(start, oRow["birta"].ToString().Length - 1);
+                    m_rtbVefur.SelectionFont = new System.Drawing.Font(
+                        m_rtbVefur.Font,
                         System.Drawing.FontStyle.Bold);
-                    m_lbxVefur.SelectionColor = System.Drawing.Color.Green;
+                    m_rtbVefur.SelectionColor = System.Drawing.Color.Green;
 
                     // This colour is set after Green on the same selection, so rows with gatun "0"
                     // show light green instead.
                     if (oRow["gatun"].ToString() == "0")
                     {
-                        m_lbxVefur.SelectionColor = System.Drawing.Color.LightGreen;
+                        m_rtbVefur.SelectionColor = System.Drawing.Color.LightGreen;
                     }
 
                     start += oRow["birta"].ToString().Length - 1;
@@ -79,14 +79,14 @@ namespace Dómabækur_II
                 {
                     oRow["birta"] = oRow["heiti"] + " - (" + oRow["fjoldi"] + " færslur) " + "#" + oRow["id"] + "#" + Environment.NewLine;
 
-                    m_lbxVefur.AppendText(oRow["birta"].ToString());
+                    m_rtbVefur.AppendText(oRow["birta"].ToString());
                     start += oRow["birta"].ToString().Length - 1;
                 }
 
                 if (oRow["gatun"].ToString() == "0" && !nalgurGeymsluskra.Contains(oRow["heiti"].ToString()))
                 {
-                    m_lbxVefur.Select(start - (oRow["birta"].ToString().Length - 1), oRow["birta"].ToString().Length - 1);
-                    m_lbxVefur.SelectionColor = System.Drawing.Color.LightPink;
+                    m_rtbVefur.Select(start - (oRow["birta"].ToString().Length - 1), oRow["birta"].ToString().Length - 1);
+                    m_rtbVefur.SelectionColor = System.Drawing.Color.LightPink;
                 }
             }
 
@@ -315,7 +315,7 @@ namespace Dómabækur_II
                 return;
             }
             int i = 0;
-            m_lbxVefur.Enabled = false;
+            m_rtbVefur.Enabled = false;
             m_iFjBoka = i;
             int id = m_iVefurBok;
             DataTable dtVefFærslur = cDómabókafærsla.sækjaAllarFærslurDomaBokar(id);
@@ -369,53 +369,53 @@ namespace Dómabækur_II
 
             i -= 1;
             m_pnlProgress.Visible = false;
-            m_lbxVefur.Enabled = true;
+            m_rtbVefur.Enabled = true;
             // Rebuilds both lists so the removed book moves back.
             Show();
             MessageBox.Show("Búin að taka bók af vef", "Taka af vef");
         }
         #endregion
 
-        private void m_lbxVefur_DoubleClick(object sender, EventArgs e)
+        private void m_rtbVefur_DoubleClick(object sender, EventArgs e)
         {
-            int index = m_lbxVefur.SelectionStart;
-            int line = m_lbxVefur.GetLineFromCharIndex(index);
+            int index = m_rtbVefur.SelectionStart;
+            int line = m_rtbVefur.GetLineFromCharIndex(index);
             // A click below the last line gives a line index past the end, so nothing is done.
-            if (line >= m_lbxVefur.Lines.Length)
+            if (line >= m_rtbVefur.Lines.Length)
                 return;
-            string value = m_lbxVefur.Lines[line];
-            int start = m_lbxVefur.GetFirstCharIndexOfCurrentLine();
+            string value = m_rtbVefur.Lines[line];
+            int start = m_rtbVefur.GetFirstCharIndexOfCurrentLine();
 
             DataTable dtFaersla = new DataTable();
-            cDómabók oVefur = new cDómabók(m_iVefurBok);
+            cDómabók oBók = new cDómabók(m_iVefurBok);
             dtFaersla = cDómabókafærsla.sækjaAllarFærslurDomaBokar(m_iVefurBok);
-            frmSkjalaSkra oFrm = new frmSkjalaSkra(dtFaersla, oVefur);
+            frmSkjalaSkra oFrm = new frmSkjalaSkra(dtFaersla, oBók);
             oFrm.ShowDialog();
             // Show rebuilds the text, which clears the highlight. The highlight is reapplied from
             // the offsets taken before the rebuild.
             Show();
 
-            m_lbxVefur.SelectAll();
-            m_lbxVefur.SelectionBackColor = System.Drawing.Color.White;
-            m_lbxVefur.Select(start, value.Length);
-            m_lbxVefur.SelectionBackColor = System.Drawing.Color.DarkGray;
+            m_rtbVefur.SelectAll();
+            m_rtbVefur.SelectionBackColor = System.Drawing.Color.White;
+            m_rtbVefur.Select(start, value.Length);
+            m_rtbVefur.SelectionBackColor = System.Drawing.Color.DarkGray;
         }
 
-        private void m_lbxVefur_Click(object sender, EventArgs e)
+        private void m_rtbVefur_Click(object sender, EventArgs e)
         {
-            int index = m_lbxVefur.SelectionStart;
-            int line = m_lbxVefur.GetLineFromCharIndex(index);
-            if (line >= m_lbxVefur.Lines.Length)
+            int index = m_rtbVefur.SelectionStart;
+            int line = m_rtbVefur.GetLineFromCharIndex(index);
+            if (line >= m_rtbVefur.Lines.Length)
                 return;
-            string value = m_lbxVefur.Lines[line];
-            int start = m_lbxVefur.GetFirstCharIndexOfCurrentLine();
+            string value = m_rtbVefur.Lines[line];
+            int start = m_rtbVefur.GetFirstCharIndexOfCurrentLine();
 
             // Every line is first painted white to clear the previous highlight, then only the
             // clicked line is painted grey.
-            m_lbxVefur.SelectAll();
-            m_lbxVefur.SelectionBackColor = System.Drawing.Color.White;
-            m_lbxVefur.Select(start, value.Length);
-            m_lbxVefur.SelectionBackColor = System.Drawing.Color.DarkGray;
+            m_rtbVefur.SelectAll();
+            m_rtbVefur.SelectionBackColor = System.Drawing.Color.White;
+            m_rtbVefur.Select(start, value.Length);
+            m_rtbVefur.SelectionBackColor = System.Drawing.Color.DarkGray;
 
             // An empty line leaves the chosen book unchanged.
             if (value != string.Empty)
@@ -424,7 +424,7 @@ namespace Dómabækur_II
                 // The id sits between the first two '#' characters of the line written by Show.
                 m_iVefurBok = Convert.ToInt32(strArrayID[1]);
             }
-            m_lbxVefur.ScrollToCaret();
+            m_rtbVefur.ScrollToCaret();
         }
         #endregion
     }

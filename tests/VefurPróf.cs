@@ -37,9 +37,9 @@ namespace Dómabækur_II.Tests
         /// </summary>
         private static void smellaÁVefbók(uclVefur vefur, int iBók)
         {
-            RichTextBox listi = vefur.svið<RichTextBox>("m_lbxVefur");
+            RichTextBox listi = vefur.svið<RichTextBox>("m_rtbVefur");
             listi.SelectionStart = listi.Text.IndexOf("#" + iBók + "#");
-            vefur.smella("m_lbxVefur_Click");
+            vefur.smella("m_rtbVefur_Click");
         }
 
         private static void skráÖrk(string strGrunnur, string strAfrit = "")
@@ -89,7 +89,7 @@ namespace Dómabækur_II.Tests
             cDómabók.merkjaVefur(1, gögn.Bók);
             vefur.Show();
             Assert.Empty(ekki.Items);
-            Assert.Contains("Dómabók dom 1850-1860 - (2 færslur) #" + gögn.Bók + "#", vefur.svið<RichTextBox>("m_lbxVefur").Text);
+            Assert.Contains("Dómabók dom 1850-1860 - (2 færslur) #" + gögn.Bók + "#", vefur.svið<RichTextBox>("m_rtbVefur").Text);
             vefur.FindForm().smella("tsbAftengjast_Click");
             Assert.False(vefur.Visible);
         }
@@ -150,7 +150,7 @@ namespace Dómabækur_II.Tests
             uclVefur vefur = opna();
             setjaÁVef(vefur, gögn.Bók, out _);
             Assert.Empty(Hjálp.svara(DialogResult.OK, () => vefur.smella("m_btnTakaVef_Click")));
-            Assert.True(vefur.svið<RichTextBox>("m_lbxVefur").Enabled);
+            Assert.True(vefur.svið<RichTextBox>("m_rtbVefur").Enabled);
             smellaÁVefbók(vefur, gögn.Bók);
             Assert.Equal(new[] { "Búin að taka bók af vef" }, Hjálp.svara(DialogResult.OK, () => vefur.smella("m_btnTakaVef_Click")));
             Assert.Equal(0, vefFjöldi("SELECT COUNT(*) FROM faerslur"));
@@ -166,7 +166,7 @@ namespace Dómabækur_II.Tests
             uclVefur vefur;
             Gögn gögn = bókÁVefMeðÖrk(out vefur);
             string strBarn = ÖRK + "-001";
-            Hjálp.svara(DialogResult.OK, () => vefur.smella("m_lbxVefur_DoubleClick"), gluggi =>
+            Hjálp.svara(DialogResult.OK, () => vefur.smella("m_rtbVefur_DoubleClick"), gluggi =>
             {
                 TextBox auðkenni = gluggi.svið<TextBox>("m_tboAuðkenni");
                 Label örk = gluggi.svið<Label>("m_lblÖrk");
@@ -189,7 +189,7 @@ namespace Dómabækur_II.Tests
             Assert.Contains("Dómabók dom 1850-1860", cVefur.sækjaBæekurTengdarGeymsluskrá());
 
             new cSkráning { Auðkenni = ÖRK + "-002", TilheyrirSkráningu = barn.TilheyrirSkráningu }.Vista("0000000000", "Opið");
-            Hjálp.svara(DialogResult.OK, () => vefur.smella("m_lbxVefur_DoubleClick"), gluggi =>
+            Hjálp.svara(DialogResult.OK, () => vefur.smella("m_rtbVefur_DoubleClick"), gluggi =>
             {
                 Assert.Equal(ÖRK, gluggi.svið<TextBox>("m_tboAuðkenni").Text);
                 Assert.False(gluggi.svið<Button>("m_btnStaðfesta").Enabled);
@@ -215,7 +215,7 @@ namespace Dómabækur_II.Tests
             Assert.Equal(Gögn.ÁRNESSÝSLA, vefFjöldi("SELECT sysla_id FROM baekur WHERE id = @bok", "@bok", gögn.Bók));
             Assert.Equal(2, vefFjöldi("SELECT COUNT(*) FROM faerslur WHERE domabok_id = @bok", "@bok", gögn.Bók));
             smellaÁVefbók(vefur, gögn.Bók);
-            Hjálp.svara(DialogResult.OK, () => vefur.smella("m_lbxVefur_DoubleClick"), gluggi =>
+            Hjálp.svara(DialogResult.OK, () => vefur.smella("m_rtbVefur_DoubleClick"), gluggi =>
             {
                 gluggi.svið<TextBox>("m_tboAuðkenni").Text = ÖRK;
                 gluggi.smella("m_btnStaðfesta_Click");
