@@ -32,7 +32,7 @@ namespace Dómabækur_II
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.m_chbValid = new System.Windows.Forms.CheckBox();
             this.m_btnFyrriMyndNyskra = new System.Windows.Forms.Button();
-            this.m_tboNæstaMyndNyskra = new System.Windows.Forms.Button();
+            this.m_btnNæstaMyndNyskra = new System.Windows.Forms.Button();
             this.m_lblMyndNyskra = new System.Windows.Forms.Label();
             this.m_tboMyndirNySkra = new System.Windows.Forms.MaskedTextBox();
             this.m_pnlMynd = new System.Windows.Forms.Panel();
@@ -63,7 +63,7 @@ namespace Dómabækur_II
             this.splitContainer1.Panel1.Controls.Add(this.m_chbMyndAðeins);
             this.splitContainer1.Panel1.Controls.Add(this.m_chbValid);
             this.splitContainer1.Panel1.Controls.Add(this.m_btnFyrriMyndNyskra);
-            this.splitContainer1.Panel1.Controls.Add(this.m_tboNæstaMyndNyskra);
+            this.splitContainer1.Panel1.Controls.Add(this.m_btnNæstaMyndNyskra);
             this.splitContainer1.Panel1.Controls.Add(this.m_lblMyndNyskra);
             this.splitContainer1.Panel1.Controls.Add(this.m_tboMyndirNySkra);
             // 
@@ -97,15 +97,15 @@ namespace Dómabækur_II
             this.m_btnFyrriMyndNyskra.UseVisualStyleBackColor = true;
             this.m_btnFyrriMyndNyskra.Click += new System.EventHandler(this.m_btnFyrriMyndNyskra_Click);
             // 
-            // m_tboNæstaMyndNyskra
+            // m_btnNæstaMyndNyskra
             // 
-            this.m_tboNæstaMyndNyskra.Location = new System.Drawing.Point(440, 40);
-            this.m_tboNæstaMyndNyskra.Name = "m_tboNæstaMyndNyskra";
-            this.m_tboNæstaMyndNyskra.Size = new System.Drawing.Size(86, 23);
-            this.m_tboNæstaMyndNyskra.TabIndex = 30;
-            this.m_tboNæstaMyndNyskra.Text = "næsta mynd >";
-            this.m_tboNæstaMyndNyskra.UseVisualStyleBackColor = true;
-            this.m_tboNæstaMyndNyskra.Click += new System.EventHandler(this.m_tboNæstaMyndNyskra_Click);
+            this.m_btnNæstaMyndNyskra.Location = new System.Drawing.Point(440, 40);
+            this.m_btnNæstaMyndNyskra.Name = "m_btnNæstaMyndNyskra";
+            this.m_btnNæstaMyndNyskra.Size = new System.Drawing.Size(86, 23);
+            this.m_btnNæstaMyndNyskra.TabIndex = 30;
+            this.m_btnNæstaMyndNyskra.Text = "næsta mynd >";
+            this.m_btnNæstaMyndNyskra.UseVisualStyleBackColor = true;
+            this.m_btnNæstaMyndNyskra.Click += new System.EventHandler(this.m_btnNæstaMyndNyskra_Click);
             // 
             // m_lblMyndNyskra
             // 
@@ -236,7 +236,7 @@ namespace Dómabækur_II
         private System.Windows.Forms.ToolStripButton m_ttbSnuaLitum;
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;
         private System.Windows.Forms.Button m_btnFyrriMyndNyskra;
-        private System.Windows.Forms.Button m_tboNæstaMyndNyskra;
+        private System.Windows.Forms.Button m_btnNæstaMyndNyskra;
         private System.Windows.Forms.Label m_lblMyndNyskra;
         private System.Windows.Forms.MaskedTextBox m_tboMyndirNySkra;
         private System.Windows.Forms.CheckBox m_chbValid;

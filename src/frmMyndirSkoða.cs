@@ -367,7 +367,7 @@ namespace Dómabækur_II
             }
         }
 
-        private void m_tboNæstaMyndNyskra_Click(object sender, EventArgs e)
+        private void m_btnNæstaMyndNyskra_Click(object sender, EventArgs e)
         {
             if (this.m_iMyndir != (m_dtMyndirCurr.Rows.Count - 1))
             {

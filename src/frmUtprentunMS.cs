@@ -76,8 +76,8 @@ namespace Dómabækur_II
             lst.Add(new ReportParameter("leit", strLeitarheader));
             // Program.Notandi must be set before this form opens, or this line throws.
             lst.Add(new ReportParameter("notandi", Program.Notandi.FulltNafn));
-            lst.Add(new ReportParameter("dags", System.DateTime.Now.ToLongDateString().ToString()));
-            lst.Add(new ReportParameter("timi", System.DateTime.Now.ToLongTimeString().ToString()));
+            lst.Add(new ReportParameter("dags", System.DateTime.Now.ToLongDateString()));
+            lst.Add(new ReportParameter("timi", System.DateTime.Now.ToLongTimeString()));
             // The names leit, notandi, dags and timi must be declared in utPrentun.rdlc.
             // LocalReport.SetParameters rejects names the report does not define.
             reportViewer1.LocalReport.SetParameters(lst);

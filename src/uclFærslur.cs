@@ -972,7 +972,7 @@ namespace Dómabækur_II
 
         private void m_lboSýslur_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 8 || e.KeyValue == 46)
+            if (e.KeyCode == Keys.Back || e.KeyCode == Keys.Delete)
             {
                 m_btnFjarlægjaSýslu.PerformClick();
                 e.Handled = true;
@@ -1007,7 +1007,7 @@ namespace Dómabækur_II
 
         private void m_lboHreppir_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 8 || e.KeyValue == 46)
+            if (e.KeyCode == Keys.Back || e.KeyCode == Keys.Delete)
             {
                 m_btnFjarlægjaHrepp.PerformClick();
                 e.Handled = true;
@@ -1092,7 +1092,7 @@ namespace Dómabækur_II
 
         private void m_lboBæir_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 8 || e.KeyValue == 46)
+            if (e.KeyCode == Keys.Back || e.KeyCode == Keys.Delete)
             {
                 m_btnFjarlægjaBæ.PerformClick();
                 e.Handled = true;
@@ -1169,7 +1169,7 @@ namespace Dómabækur_II
 
         private void m_lboAtriðisorð_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 8 || e.KeyValue == 46)
+            if (e.KeyCode == Keys.Back || e.KeyCode == Keys.Delete)
             {
                 m_btnFjarægjaAtriðisorð.PerformClick();
                 e.Handled = true;
@@ -1344,7 +1344,7 @@ namespace Dómabækur_II
 
         private void m_tboFærslaID_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 // Texti sem er ekki tala, eða tómur reitur, finnst ekki frekar en óþekkt númer.
                 int iFærsla;
@@ -1556,20 +1556,20 @@ namespace Dómabækur_II
         {
             if (m_btnNýFærsla_Vista.Text == "Ný Færsla" && m_btnBreyta_HættaVið.Text == "Breyta")
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Enter)
                     m_btnNýFærsla_Vista.PerformClick();
             }
             else if (m_btnNýFærsla_Vista.Text == "Vista" && m_btnBreyta_HættaVið.Text == "Hætta Við")
             {
-                if (e.KeyChar == 10)
+                if (e.KeyChar == (char)Keys.LineFeed)
                 {
                     m_btnNýFærsla_Vista.Focus();
                     m_btnNýFærsla_Vista.PerformClick();
                 }
-                if (e.KeyChar == 27)
+                if (e.KeyChar == (char)Keys.Escape)
                     m_btnBreyta_HættaVið.PerformClick();
             }
-            if (e.KeyChar == 8 && m_btnEyða.Visible == true)
+            if (e.KeyChar == (char)Keys.Back && m_btnEyða.Visible == true)
                 m_btnEyða.PerformClick();
         }
 
@@ -1579,27 +1579,27 @@ namespace Dómabækur_II
                 m_btnEyða.PerformClick();
             else if (m_btnNýFærsla_Vista.Text == "Ný Færsla" && m_btnBreyta_HættaVið.Text == "Breyta")
             {
-                if (e.KeyValue == 33)
+                if (e.KeyCode == Keys.PageUp)
                     m_btnFærslaFyrri.PerformClick();
-                if (e.KeyValue == 34)
+                if (e.KeyCode == Keys.PageDown)
                     m_btnFærslaNæsta.PerformClick();
-                if (e.KeyValue == 36)
+                if (e.KeyCode == Keys.Home)
                     m_btnFærslaFyrsta.PerformClick();
-                if (e.KeyValue == 35)
+                if (e.KeyCode == Keys.End)
                     m_btnFærslaSíðasta.PerformClick();
-                if (e.KeyValue == 45)
+                if (e.KeyCode == Keys.Insert)
                     m_btnBreyta_HættaVið.PerformClick();
             }
         }
 
         private void global_CtrlEnterEsc_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 10)
+            if (e.KeyChar == (char)Keys.LineFeed)
             {
                 m_btnNýFærsla_Vista.Focus();
                 m_btnNýFærsla_Vista.PerformClick();
             }
-            if (e.KeyChar == 27)
+            if (e.KeyChar == (char)Keys.Escape)
                 m_btnBreyta_HættaVið.PerformClick();
         }
 

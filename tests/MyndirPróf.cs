@@ -34,8 +34,8 @@ namespace Dómabækur_II.Tests
                 Assert.True(skoðari.Visible);
                 Assert.Equal("Dómabók Árnessýslu Færsla " + gögn.Færslur[0], skoðari.Text);
                 Assert.Equal("1/3", síða(skoðari));
-                skoðari.smella("m_tboNæstaMyndNyskra_Click");
-                skoðari.smella("m_tboNæstaMyndNyskra_Click");
+                skoðari.smella("m_btnNæstaMyndNyskra_Click");
+                skoðari.smella("m_btnNæstaMyndNyskra_Click");
                 Assert.Equal("3/3", síða(skoðari));
                 skoðari.smella("m_btnFyrriMyndNyskra_Click");
                 Assert.Equal("2/3", síða(skoðari));
@@ -61,7 +61,7 @@ namespace Dómabækur_II.Tests
                 skoðari.smella("m_ttbVinstruSnu_Click");
                 Assert.Equal(eftir, ((Bitmap)mynd.Image).GetPixel(10, 20));
 
-                skoðari.smella("m_tboNæstaMyndNyskra_Click");
+                skoðari.smella("m_btnNæstaMyndNyskra_Click");
                 haka(skoðari, "m_chbValid", true);
                 Assert.Equal(þjónn.Slóð + "s2.jpg", cDómabókafærsla.sækjaMyndir(gögn.Færslur[0]));
                 Assert.Equal("Það eru 1 myndir valdar", skoðari.svið<Label>("m_lblFjoldiValid").Text);
@@ -69,7 +69,7 @@ namespace Dómabækur_II.Tests
                 Assert.Equal("1/1", síða(skoðari));
                 haka(skoðari, "m_chbMyndAðeins", false);
                 Assert.Equal("2/3", síða(skoðari));
-                skoðari.smella("m_tboNæstaMyndNyskra_Click");
+                skoðari.smella("m_btnNæstaMyndNyskra_Click");
                 haka(skoðari, "m_chbValid", true);
                 haka(skoðari, "m_chbMyndAðeins", true);
                 Assert.Equal("2/2", síða(skoðari));
@@ -174,8 +174,8 @@ namespace Dómabækur_II.Tests
                 cDómabókafærsla.VistaMyndir(færsla.id, þjónn.Slóð + "s1.jpg");
                 gögn.færsla("1851");
                 frmMyndirSkoða skoðari = opnaFærslu(gögn, "IS-ÞÍ-A-B-1-2-3-4-5");
-                skoðari.smella("m_tboNæstaMyndNyskra_Click");
-                skoðari.smella("m_tboNæstaMyndNyskra_Click");
+                skoðari.smella("m_btnNæstaMyndNyskra_Click");
+                skoðari.smella("m_btnNæstaMyndNyskra_Click");
                 Assert.Equal("3/3", síða(skoðari));
                 uclFærslur færslur = Application.OpenForms.OfType<m_frmDómabækur>().Single().svið<uclFærslur>("uclFærslur");
                 færslur.smella("m_btnFærslaFyrri_Click");
