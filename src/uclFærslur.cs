@@ -1398,7 +1398,7 @@ namespace Dómabækur_II
             DialogResult dResult = DialogResult.None;
             dResult = MessageBox.Show("Viltu eyða Þessari Færslu?", "Eyða færslu", MessageBoxButtons.YesNo);
 
-            if (dResult == DialogResult.Yes)
+            if (dResult == DialogResult.Yes && m_iFærslulistaBendill >= 0)
             {
                 m_oDómabókafærsla.EyðaFærslu(m_oDómabókafærsla.id);
                 m_dtbFærslulisti.Rows.RemoveAt(m_iFærslulistaBendill);
@@ -1618,6 +1618,8 @@ namespace Dómabækur_II
         {
             if (m_cboDomsMal.SelectedIndex != 0 && m_cboDomsMal.Focused)
             {
+                // Falinn meðan hann er fylltur, svo að auða röðin færi ekki valið og vistaði tegund.
+                m_cboTegundDómaFærslu.Visible = false;
                 m_cboTegundDómaFærslu.DataSource = ClassLibrary.cDómabókafærsla.sækjaTegundDomsFærlsna();
                 ((DataTable)m_cboTegundDómaFærslu.DataSource).Rows.InsertAt(((DataTable)m_cboTegundDómaFærslu.DataSource).NewRow(), 0);
                 ((DataTable)m_cboTegundDómaFærslu.DataSource).Rows[0]["id"] = 0;

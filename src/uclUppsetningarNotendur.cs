@@ -331,12 +331,14 @@ namespace Dómabækur_II
 
         private void m_tboLykilOrd_Validating(object sender, CancelEventArgs e)
         {
-            if (m_tboLykilOrd.Text.Length < 2)
+            // Tómur reitur við breytingu heldur geymda lykilorðinu (cDocNotandi.breytaNotanda).
+            bool bHaldaLykilorði = m_tboLykilOrd.Text == "" && m_btnSkraBreyta.Text == "Breyta";
+            if (m_tboLykilOrd.Text.Length < 2 && !bHaldaLykilorði)
             {
                 m_erpLykilorð.SetError(m_tboLykilOrd, "Lykilorð verður að vera lengra en tveir stafir");
                 m_tboLykilOrd.BackColor = Color.Yellow;
             }
-            if (m_tboLykilOrd.Text.Length > 2)
+            if (m_tboLykilOrd.Text.Length > 2 || bHaldaLykilorði)
             {
                 m_erpLykilorð.Clear(); // Gets rid of error provider popup
                 m_tboLykilOrd.BackColor = SystemColors.Window;

@@ -380,8 +380,9 @@ namespace Dómabækur_II
         {
             int index = m_rtbVefur.SelectionStart;
             int line = m_rtbVefur.GetLineFromCharIndex(index);
-            // A click below the last line gives a line index past the end, so nothing is done.
-            if (line >= m_rtbVefur.Lines.Length)
+            // A click below the last line falls on the empty line after the last line break, or
+            // past the end, so nothing is done.
+            if (line >= m_rtbVefur.Lines.Length || m_rtbVefur.Lines[line] == string.Empty)
                 return;
             string value = m_rtbVefur.Lines[line];
             int start = m_rtbVefur.GetFirstCharIndexOfCurrentLine();

@@ -157,6 +157,7 @@ namespace Dómabækur_II.Tests
             Hjálp.svara(DialogResult.Yes, () => ucl.smella("m_btnEyða_Click"));
             Assert.Equal(0, Gögn.fjöldi("SELECT COUNT(*) FROM faerslur"));
             Assert.Equal("", texti(ucl, "m_tboInntakMáls"));
+            Hjálp.svara(DialogResult.Yes, () => ucl.smella("m_btnEyða_Click"));
         }
 
         [Fact]
@@ -190,6 +191,7 @@ namespace Dómabækur_II.Tests
             ucl.smella("m_btnNyttDomsmal_Click");
             TextBox nýttMál = ucl.svið<TextBox>("m_tboNyttDomsMal");
             Assert.True(dómsmál.ClientRectangle.Contains(nýttMál.Bounds));
+            cDómabókafærsla.VistaDomsMal("Mál Páls");
             nýttMál.Text = "Mál Jóns gegn Páli";
             ucl.kalla("m_tboNyttDomsMal_KeyUp", null, new KeyEventArgs(Keys.Return));
             int iMál = Gögn.fjöldi("SELECT id FROM domsmal WHERE heiti = 'Mál Jóns gegn Páli'");
@@ -202,7 +204,9 @@ namespace Dómabækur_II.Tests
             Assert.Same(plús, dómsmál.GetChildAtPoint(new System.Drawing.Point(plús.Left + plús.Width / 2, plús.Top + plús.Height / 2)));
             Gögn.velja(ucl, "m_cboTegundDómaFærslu", iDómur, "m_cboTegundDómaFærslu_SelectedIndexChanged");
             ucl.smella("m_btnFærslaFyrsta_Click");
+            Gögn.velja(ucl, "m_cboDomsMal", Gögn.fjöldi("SELECT id FROM domsmal WHERE heiti = 'Mál Páls'"), "m_cboDomsMal_SelectedIndexChanged");
             Gögn.velja(ucl, "m_cboDomsMal", iMál, "m_cboDomsMal_SelectedIndexChanged");
+            Assert.Empty(cDómabókafærsla.sækjaDomsMal(gögn.Færslur[0]).Rows);
             Gögn.velja(ucl, "m_cboTegundDómaFærslu", Gögn.fjöldi("SELECT id FROM tegundir_domsfaerslna WHERE heiti = 'Stefna'"), "m_cboTegundDómaFærslu_SelectedIndexChanged");
 
             DataGridView grind = ucl.svið<DataGridView>("m_dgvDomsMal");

@@ -242,6 +242,12 @@ namespace Dómabækur_II.Tests
             Assert.Equal("1505503199", notendur.svið<TextBox>("m_tboKennitala").Text);
             Assert.Equal("", notendur.svið<TextBox>("m_tboLykilOrd").Text);
             notendur.smella("m_btnBreytaNotanda_Click");
+            TextBox lykilorð = notendur.svið<TextBox>("m_tboLykilOrd");
+            lykilorð.Text = "a";
+            notendur.kalla("m_tboLykilOrd_Validating", null, new System.ComponentModel.CancelEventArgs());
+            Assert.NotEqual("", notendur.svið<ErrorProvider>("m_erpLykilorð").GetError(lykilorð));
+            lykilorð.Text = "";
+            notendur.kalla("m_tboLykilOrd_Validating", null, new System.ComponentModel.CancelEventArgs());
             notendur.svið<TextBox>("m_tboFulltNotandNafn").Text = "Guðrún Pálsdóttir";
             notendur.svið<ComboBox>("m_comVirkur").SelectedItem = "óvirkur";
             notendur.smella("m_btnSkraBreyta_Click");

@@ -89,7 +89,10 @@ namespace Dómabækur_II.Tests
             cDómabók.merkjaVefur(1, gögn.Bók);
             vefur.Show();
             Assert.Empty(ekki.Items);
-            Assert.Contains("Dómabók dom 1850-1860 - (2 færslur) #" + gögn.Bók + "#", vefur.svið<RichTextBox>("m_rtbVefur").Text);
+            RichTextBox listi = vefur.svið<RichTextBox>("m_rtbVefur");
+            Assert.Contains("Dómabók dom 1850-1860 - (2 færslur) #" + gögn.Bók + "#", listi.Text);
+            listi.SelectionStart = listi.TextLength;
+            Hjálp.svara(DialogResult.OK, () => vefur.smella("m_rtbVefur_DoubleClick"), gluggi => Assert.Fail("Opnaði " + gluggi.Name));
             vefur.FindForm().smella("tsbAftengjast_Click");
             Assert.False(vefur.Visible);
         }
